@@ -86,12 +86,8 @@ namespace CreatePropertyCS
 			}
 
 			#region Velocity Init
-			string path = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-			ExtendedProperties props = new ExtendedProperties();
 			// Templates are looked up in the working directory first, then beside the executable.
-			props.AddProperty("file.resource.loader.path",
-				new ArrayList() {".", path});
-			Velocity.Init(props);
+			CSharpFileRepository repository = new CSharpFileRepository("clsfiletemplate.vm");
 			#endregion
 
 			foreach (ClassInfo info in _list)
@@ -101,11 +97,7 @@ namespace CreatePropertyCS
 				string path1 = Path.Combine(outdir, info.Path+ "_prop.cs");
 				Console.WriteLine(path1);
 
-				StreamWriter sw = new StreamWriter(path1);
-				VelocityContext ctx = new VelocityContext();
-				ctx.Put("cls", info);
-				Velocity.MergeTemplate("clsfiletemplate.vm", "UTF-8", ctx, sw);
-				sw.Close();
+				repository.Save(path1, info);
 			}
 			#endregion
 		}
