@@ -5,6 +5,10 @@ cd "$(dirname "$0")"
 for p in 001_Replace/Replace.csproj 003_CreateCSProj/CreateCSProj.csproj 005_PreSwig2/PreSwig2.csproj 004_CreatePropertyCS/CreatePropertyCS.csproj; do
   dotnet build "$p"
 done
+# The binding's project file is written by CreateCSProj from its template, then built.
+mkdir -p 002_IrrlichtNetSwig/build
+(cd 002_IrrlichtNetSwig && mono ../003_CreateCSProj/bin/Debug/net48/CreateCSProj.exe src build build/IrrlichtNetSwig.csproj)
+dotnet build 002_IrrlichtNetSwig/build/IrrlichtNetSwig.csproj
 for t in tests/*/; do
   dotnet test "$t"
 done
