@@ -1,0 +1,2 @@
+// Stand-in for IrrlichtNet: helper types of the values entries.
+#pragma once
