@@ -18,6 +18,7 @@ using namespace irr::io;
 #include "values.h"
 #include "data.h"
 #include "directors.h"
+#include "engine.h"
 
 #define SWIGEXPORT extern "C" __attribute__((visibility("default")))
 
