@@ -9,6 +9,10 @@ done
 mkdir -p 002_IrrlichtNetSwig/build
 (cd 002_IrrlichtNetSwig && mono ../003_CreateCSProj/bin/Debug/net48/CreateCSProj.exe src build build/IrrlichtNetSwig.csproj)
 dotnet build 002_IrrlichtNetSwig/build/IrrlichtNetSwig.csproj
+# The stand-in for the native library IrrlichtNet, over Debian's Irrlicht engine.
+python3 stubs/IrrlichtNet/gen.py
+make -C stubs/IrrlichtNet -j"$(nproc)"
+dotnet build 002_IrrlichtNetSwig/example/Example.csproj
 for t in tests/*/; do
   dotnet test "$t"
 done

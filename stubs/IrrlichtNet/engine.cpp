@@ -1,0 +1,1588 @@
+// Stand-in for IrrlichtNet: hand-written entries of the engine objects (the scene manager, video
+// driver, GUI environment, file system objects, XML readers and writers, ... reached through an
+// engine device). They replace the generated entries where the engine's 1.8.5 API differs from
+// the 1.7 one the binding calls, where a generated call would reach a different 1.8.5 overload,
+// or where the binding's own extensions (cast, the ...2 joint accessors) have no engine member.
+#include "runtime.h"
+
+#include <map>
+#include <mutex>
+#include <utility>
+
+namespace {
+
+// A value the engine now returns by value where 1.7 returned a reference that the wrapper
+// borrows: the value is kept per (object, item), refreshed on each call, so the address handed
+// out stays valid (and current after the next call) for as long as the stand-in is loaded.
+template <class V> V &kept(const void *owner, uintptr_t item, const V &value) {
+  static std::mutex lock;
+  static std::map<std::pair<const void *, uintptr_t>, V> store;
+  std::lock_guard<std::mutex> guard(lock);
+  V &v = store[std::make_pair(owner, item)];
+  v = value;
+  return v;
+}
+
+// A path the engine keeps as a char string (io::path), lent to a wrapper that expects the wide
+// string of 1.7: the engine's own widening of the characters, kept as above.
+stringw &widePath(const void *owner, uintptr_t item, const io::path &p) {
+  return kept<stringw>(owner, item, stringw(p));
+}
+
+// The binding's bool by reference (a 4-byte int) around an engine call that takes bool&.
+struct BoolRef {
+  unsigned int *target;
+  bool value;
+  explicit BoolRef(unsigned int *t) : target(t), value(t && *t != 0) {}
+  ~BoolRef() {
+    if (target) *target = value ? 1 : 0;
+  }
+};
+
+} // namespace
+
+// ---------------------------------------------------------------------------------------------
+// IAnimatedMeshSceneNode: 1.8.5 has no getMS3DJointNode / getXJointNode; its getJointNode finds
+// the joint node of any skinned mesh format.
+
+SWIGEXPORT void* CSharp_IAnimatedMeshSceneNode_getMS3DJointNode(void* jarg1, const char* jarg2) {
+  try { return addr<ISceneNode >(((IAnimatedMeshSceneNode*)jarg1)->getJointNode((const c8*)Str(jarg2))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IAnimatedMeshSceneNode_getXJointNode(void* jarg1, const char* jarg2) {
+  try { return addr<ISceneNode >(((IAnimatedMeshSceneNode*)jarg1)->getJointNode((const c8*)Str(jarg2))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+// ---------------------------------------------------------------------------------------------
+// IArchiveLoader: the binding passes the archive type as a plain int.
+
+SWIGEXPORT unsigned int CSharp_IArchiveLoader_isALoadableFileFormat__SWIG_2(void* jarg1, int jarg2) {
+  try { return (unsigned int)(((IArchiveLoader*)jarg1)->isALoadableFileFormat((E_FILE_ARCHIVE_TYPE)jarg2)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+// ---------------------------------------------------------------------------------------------
+// IAttributes. The binding's _addEnum, _setAttribute and _getAttributeAsEnumeration are its own
+// names for the engine members taking a literal list (given here as a ConstStringArray; a null
+// array reaches the engine as a null list). The string forms take the engine's c8 overloads (the
+// ones SWIG kept for a .NET string); the value forms name the engine type explicitly, since a
+// wrapper argument also converts to the engine's void* user-pointer overload.
+
+SWIGEXPORT void CSharp_IAttributes__addEnum(void* jarg1, const char* jarg2, int jarg3, void* jarg4) {
+  try { ((IAttributes*)jarg1)->addEnum((const c8*)Str(jarg2), (s32)jarg3, jarg4 ? ((ConstStringArray*)jarg4)->literals() : 0); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT int CSharp_IAttributes__getAttributeAsEnumeration__SWIG_0(void* jarg1, const char* jarg2, void* jarg3) {
+  try { return (int)(((IAttributes*)jarg1)->getAttributeAsEnumeration((const c8*)Str(jarg2), jarg3 ? ((ConstStringArray*)jarg3)->literals() : 0)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT int CSharp_IAttributes__getAttributeAsEnumeration__SWIG_1(void* jarg1, int jarg2, void* jarg3) {
+  try { return (int)(((IAttributes*)jarg1)->getAttributeAsEnumeration((s32)jarg2, jarg3 ? ((ConstStringArray*)jarg3)->literals() : 0)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes__setAttribute__SWIG_0(void* jarg1, const char* jarg2, const char* jarg3, void* jarg4) {
+  try { ((IAttributes*)jarg1)->setAttribute((const c8*)Str(jarg2), (const c8*)Str(jarg3), jarg4 ? ((ConstStringArray*)jarg4)->literals() : 0); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes__setAttribute__SWIG_1(void* jarg1, int jarg2, const char* jarg3, void* jarg4) {
+  try { ((IAttributes*)jarg1)->setAttribute((s32)jarg2, (const c8*)Str(jarg3), jarg4 ? ((ConstStringArray*)jarg4)->literals() : 0); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_addString__SWIG_0(void* jarg1, const char* jarg2, const char* jarg3) {
+  try { ((IAttributes*)jarg1)->addString((const c8*)Str(jarg2), (const c8*)Str(jarg3)); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_4(void* jarg1, const char* jarg2, const char* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((const c8*)Str(jarg2), (const c8*)Str(jarg3)); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_5(void* jarg1, int jarg2, const char* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((s32)jarg2, (const c8*)Str(jarg3)); } catch (NullArgument &e) { pendNull(e); }
+}
+
+// The engine copies the value into the caller's buffer; a .NET string cannot receive it, so the
+// copy goes to a buffer sized for the value, as the engine requires, and is not handed back.
+SWIGEXPORT void CSharp_IAttributes_getAttributeAsString__SWIG_1(void* jarg1, const char* jarg2, const char* jarg3) {
+  try {
+    IAttributes *self = (IAttributes*)jarg1;
+    Str name(jarg2);
+    std::vector<c8> target(self->getAttributeAsString((const c8*)name).size() + 1, 0);
+    self->getAttributeAsString((const c8*)name, target.data());
+  } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_getAttributeAsStringW__SWIG_1(void* jarg1, const char* jarg2, const char* jarg3) {
+  try {
+    IAttributes *self = (IAttributes*)jarg1;
+    Str name(jarg2);
+    std::vector<wchar_t> target(self->getAttributeAsStringW((const c8*)name).size() + 1, 0);
+    self->getAttributeAsStringW((const c8*)name, target.data());
+  } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_9(void* jarg1, const char* jarg2, void* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((const c8*)Str(jarg2), Ref<array<stringw> >(jarg3, "value").get()); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_10(void* jarg1, int jarg2, void* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((s32)jarg2, Ref<array<stringw> >(jarg3, "value").get()); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_13(void* jarg1, const char* jarg2, void* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((const c8*)Str(jarg2), Ref<SColor >(jarg3, "color").get()); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_14(void* jarg1, int jarg2, void* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((s32)jarg2, Ref<SColor >(jarg3, "color").get()); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_15(void* jarg1, const char* jarg2, void* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((const c8*)Str(jarg2), Ref<SColorf >(jarg3, "color").get()); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_16(void* jarg1, int jarg2, void* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((s32)jarg2, Ref<SColorf >(jarg3, "color").get()); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_17(void* jarg1, const char* jarg2, void* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((const c8*)Str(jarg2), Ref<vector3df >(jarg3, "v").get()); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_18(void* jarg1, int jarg2, void* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((s32)jarg2, Ref<vector3df >(jarg3, "v").get()); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_19(void* jarg1, const char* jarg2, void* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((const c8*)Str(jarg2), Ref<position2di >(jarg3, "v").get()); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_20(void* jarg1, int jarg2, void* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((s32)jarg2, Ref<position2di >(jarg3, "v").get()); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_21(void* jarg1, const char* jarg2, void* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((const c8*)Str(jarg2), Ref<rect<s32> >(jarg3, "v").get()); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_22(void* jarg1, int jarg2, void* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((s32)jarg2, Ref<rect<s32> >(jarg3, "v").get()); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_23(void* jarg1, const char* jarg2, void* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((const c8*)Str(jarg2), Ref<matrix4 >(jarg3, "v").get()); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_24(void* jarg1, int jarg2, void* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((s32)jarg2, Ref<matrix4 >(jarg3, "v").get()); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_25(void* jarg1, const char* jarg2, void* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((const c8*)Str(jarg2), Ref<quaternion >(jarg3, "v").get()); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_26(void* jarg1, int jarg2, void* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((s32)jarg2, Ref<quaternion >(jarg3, "v").get()); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_27(void* jarg1, const char* jarg2, void* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((const c8*)Str(jarg2), Ref<aabbox3df >(jarg3, "v").get()); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_28(void* jarg1, int jarg2, void* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((s32)jarg2, Ref<aabbox3df >(jarg3, "v").get()); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_29(void* jarg1, const char* jarg2, void* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((const c8*)Str(jarg2), Ref<plane3df >(jarg3, "v").get()); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_30(void* jarg1, int jarg2, void* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((s32)jarg2, Ref<plane3df >(jarg3, "v").get()); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_31(void* jarg1, const char* jarg2, void* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((const c8*)Str(jarg2), Ref<triangle3df >(jarg3, "v").get()); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_32(void* jarg1, int jarg2, void* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((s32)jarg2, Ref<triangle3df >(jarg3, "v").get()); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_33(void* jarg1, const char* jarg2, void* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((const c8*)Str(jarg2), Ref<line2df >(jarg3, "v").get()); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_34(void* jarg1, int jarg2, void* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((s32)jarg2, Ref<line2df >(jarg3, "v").get()); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_35(void* jarg1, const char* jarg2, void* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((const c8*)Str(jarg2), Ref<line3df >(jarg3, "v").get()); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IAttributes_setAttribute__SWIG_36(void* jarg1, int jarg2, void* jarg3) {
+  try { ((IAttributes*)jarg1)->setAttribute((s32)jarg2, Ref<line3df >(jarg3, "v").get()); } catch (NullArgument &e) { pendNull(e); }
+}
+// ---------------------------------------------------------------------------------------------
+// IFileList: 1.8.5's addItem takes the entry's offset in its archive before the size (an entry
+// added by hand has offset 0); the names come back as io::path where 1.7 had a wide string.
+
+SWIGEXPORT unsigned int CSharp_IFileList_addItem__SWIG_0(void* jarg1, void* jarg2, unsigned int jarg3, unsigned int jarg4, unsigned int jarg5) {
+  try { return (unsigned int)(((IFileList*)jarg1)->addItem(Ref<stringw >(jarg2, "fullPath"), 0, jarg3, (jarg4 != 0), jarg5)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT unsigned int CSharp_IFileList_addItem__SWIG_1(void* jarg1, void* jarg2, unsigned int jarg3, unsigned int jarg4) {
+  try { return (unsigned int)(((IFileList*)jarg1)->addItem(Ref<stringw >(jarg2, "fullPath"), 0, jarg3, (jarg4 != 0))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IFileList_getFileName(void* jarg1, unsigned int jarg2) {
+  try { IFileList *self = (IFileList*)jarg1; return addr<stringw >(widePath(self, 2 * (uintptr_t)jarg2, self->getFileName(jarg2))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IFileList_getFullFileName(void* jarg1, unsigned int jarg2) {
+  try { IFileList *self = (IFileList*)jarg1; return addr<stringw >(widePath(self, 2 * (uintptr_t)jarg2 + 1, self->getFullFileName(jarg2))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IFileList_getPath(void* jarg1) {
+  try { IFileList *self = (IFileList*)jarg1; return addr<stringw >(widePath(self, (uintptr_t)-1, self->getPath())); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+// ---------------------------------------------------------------------------------------------
+// IGPUProgrammingServices: the shortest forms match several 1.8.5 overloads; these are the 1.7
+// ones (entry point name, then the vertex shader target EVST_VS_1_1 that 1.7 defaulted to).
+
+SWIGEXPORT int CSharp_IGPUProgrammingServices_addHighLevelShaderMaterial__SWIG_16(void* jarg1, const char* jarg2, const char* jarg3) {
+  try { return (int)(((IGPUProgrammingServices*)jarg1)->addHighLevelShaderMaterial((const c8*)Str(jarg2), (const c8*)Str(jarg3), EVST_VS_1_1)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT int CSharp_IGPUProgrammingServices_addHighLevelShaderMaterial__SWIG_17(void* jarg1, const char* jarg2) {
+  try { return (int)(((IGPUProgrammingServices*)jarg1)->addHighLevelShaderMaterial((const c8*)Str(jarg2), "main", EVST_VS_1_1)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT int CSharp_IGPUProgrammingServices_addHighLevelShaderMaterialFromFiles__SWIG_16(void* jarg1, void* jarg2, const char* jarg3) {
+  try { return (int)(((IGPUProgrammingServices*)jarg1)->addHighLevelShaderMaterialFromFiles(Ref<stringw >(jarg2, "vertexShaderProgramFileName"), (const c8*)Str(jarg3), EVST_VS_1_1)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT int CSharp_IGPUProgrammingServices_addHighLevelShaderMaterialFromFiles__SWIG_17(void* jarg1, void* jarg2) {
+  try { return (int)(((IGPUProgrammingServices*)jarg1)->addHighLevelShaderMaterialFromFiles(Ref<stringw >(jarg2, "vertexShaderProgramFileName"), "main", EVST_VS_1_1)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+// ---------------------------------------------------------------------------------------------
+// IGUIEnvironment: getFont with a size and antialias/transparency flags has no 1.8.5 counterpart;
+// the engine's getFont(filename) loads the font file as it is (its size is the file's).
+
+SWIGEXPORT void* CSharp_IGUIEnvironment_getFont__SWIG_1(void* jarg1, void* jarg2, unsigned int jarg3, unsigned int jarg4, unsigned int jarg5) {
+  try { return addr<IGUIFont >(((IGUIEnvironment*)jarg1)->getFont(Ref<stringw >(jarg2, "filename"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGUIEnvironment_getFont__SWIG_2(void* jarg1, void* jarg2, unsigned int jarg3, unsigned int jarg4) {
+  try { return addr<IGUIFont >(((IGUIEnvironment*)jarg1)->getFont(Ref<stringw >(jarg2, "filename"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGUIEnvironment_getFont__SWIG_3(void* jarg1, void* jarg2, unsigned int jarg3) {
+  try { return addr<IGUIFont >(((IGUIEnvironment*)jarg1)->getFont(Ref<stringw >(jarg2, "filename"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+// IGUIEditBox: the mask character arrives as one byte (a .NET char marshalled as ANSI); it is
+// widened as unsigned, not sign-extended, to the engine's wchar_t.
+SWIGEXPORT void CSharp_IGUIEditBox_setPasswordBox__SWIG_0(void* jarg1, unsigned int jarg2, char jarg3) {
+  try { ((IGUIEditBox*)jarg1)->setPasswordBox((jarg2 != 0), (wchar_t)(unsigned char)jarg3); } catch (NullArgument &e) { pendNull(e); }
+}
+
+// IGUIFileOpenDialog: the directory is an io::path in 1.8.5.
+SWIGEXPORT void* CSharp_IGUIFileOpenDialog_getDirectoryName(void* jarg1) {
+  try { IGUIFileOpenDialog *self = (IGUIFileOpenDialog*)jarg1; return addr<stringw >(widePath(self, 0, self->getDirectoryName())); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+// IGUIStaticText: 1.8.5 returns the override color by value.
+SWIGEXPORT void* CSharp_IGUIStaticText_getOverrideColor(void* jarg1) {
+  try { IGUIStaticText *self = (IGUIStaticText*)jarg1; return addr<SColor >(kept<SColor>(self, 0, self->getOverrideColor())); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+// IGUITabControl: 1.8.5 activates a tab given as an IGUITab (an element that is no tab is none).
+SWIGEXPORT unsigned int CSharp_IGUITabControl_setActiveTab__SWIG_1(void* jarg1, void* jarg2) {
+  try { return (unsigned int)(((IGUITabControl*)jarg1)->setActiveTab(dynamic_cast<IGUITab*>((IGUIElement*)jarg2))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+// ---------------------------------------------------------------------------------------------
+// IImage: 1.7's Lock is lock in 1.8.5.
+SWIGEXPORT void* CSharp_IImage_Lock(void* jarg1) {
+  try { return (void*)(((IImage*)jarg1)->lock()); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+// ILogger: the binding's strings go to the engine's c8 overloads.
+SWIGEXPORT void CSharp_ILogger_log__SWIG_0(void* jarg1, const char* jarg2, int jarg3) {
+  try { ((ILogger*)jarg1)->log((const c8*)Str(jarg2), (ELOG_LEVEL)jarg3); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_ILogger_log__SWIG_1(void* jarg1, const char* jarg2) {
+  try { ((ILogger*)jarg1)->log((const c8*)Str(jarg2)); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_ILogger_log__SWIG_2(void* jarg1, const char* jarg2, const char* jarg3, int jarg4) {
+  try { ((ILogger*)jarg1)->log((const c8*)Str(jarg2), (const c8*)Str(jarg3), (ELOG_LEVEL)jarg4); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_ILogger_log__SWIG_3(void* jarg1, const char* jarg2, const char* jarg3) {
+  try { ((ILogger*)jarg1)->log((const c8*)Str(jarg2), (const c8*)Str(jarg3)); } catch (NullArgument &e) { pendNull(e); }
+}
+
+// IMeshCache: the file names are io::path in 1.8.5 (the engine's deprecated getMeshFilename).
+SWIGEXPORT void* CSharp_IMeshCache_getMeshFilename__SWIG_0(void* jarg1, unsigned int jarg2) {
+  try { IMeshCache *self = (IMeshCache*)jarg1; return addr<stringw >(widePath(self, jarg2, self->getMeshFilename(jarg2))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IMeshCache_getMeshFilename__SWIG_1(void* jarg1, void* jarg2) {
+  try { IMeshCache *self = (IMeshCache*)jarg1; return addr<stringw >(widePath(self, (uintptr_t)jarg2, self->getMeshFilename((IAnimatedMesh*)jarg2))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IMeshCache_getMeshFilename__SWIG_2(void* jarg1, void* jarg2) {
+  try { IMeshCache *self = (IMeshCache*)jarg1; return addr<stringw >(widePath(self, (uintptr_t)jarg2, self->getMeshFilename((IMesh*)jarg2))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+// IOSOperator: 1.8.5 writes the figures through pointers.
+SWIGEXPORT unsigned int CSharp_IOSOperator_getProcessorSpeedMHz(void* jarg1, unsigned int* jarg2) {
+  try { return (unsigned int)(((IOSOperator*)jarg1)->getProcessorSpeedMHz(jarg2)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT unsigned int CSharp_IOSOperator_getSystemMemory(void* jarg1, unsigned int* jarg2, unsigned int* jarg3) {
+  try { return (unsigned int)(((IOSOperator*)jarg1)->getSystemMemory(jarg2, jarg3)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+// ---------------------------------------------------------------------------------------------
+// IParticleEmitter: the engine points outArray at its own particles; the binding passes storage
+// for them, which receives a copy of the particles emitted.
+SWIGEXPORT int CSharp_IParticleEmitter_emitt(void* jarg1, unsigned int jarg2, unsigned int jarg3, void* jarg4) {
+  try {
+    SParticle *emitted = 0;
+    s32 count = ((IParticleEmitter*)jarg1)->emitt(jarg2, jarg3, emitted);
+    if (jarg4 && emitted)
+      for (s32 i = 0; i < count; ++i) ((SParticle*)jarg4)[i] = emitted[i];
+    return (int)count;
+  } catch (NullArgument &e) { return pendNull(e); }
+}
+
+// IParticleFadeOutAffector: the fade-out time is whole milliseconds (u32) in 1.8.5.
+SWIGEXPORT void CSharp_IParticleFadeOutAffector_setFadeOutTime(void* jarg1, float jarg2) {
+  try { ((IParticleFadeOutAffector*)jarg1)->setFadeOutTime(jarg2 > 0 ? (u32)core::round32(jarg2) : 0); } catch (NullArgument &e) { pendNull(e); }
+}
+
+// ---------------------------------------------------------------------------------------------
+// ISceneCollisionManager: the engine's out node and falling flag are references; the binding
+// passes its node wrapper by value (the hit node is not handed back that way) and the flag as a
+// 4-byte int. _getCollisionPoint packs the flag and the hit node into a _ResultGetCollisionPoint.
+
+SWIGEXPORT void* CSharp_ISceneCollisionManager__getCollisionPoint(void* jarg1, void* jarg2, void* jarg3, void* jarg4, void* jarg5) {
+  try {
+    ISceneNode *node = 0;
+    bool hit = ((ISceneCollisionManager*)jarg1)->getCollisionPoint(Ref<line3df >(jarg2, "ray"), Ref<ITriangleSelector >(jarg3, "selector"), Ref<vector3df >(jarg4, "outCollisionPoint"), Ref<triangle3df >(jarg5, "outTriangle"), node);
+    return new _ResultGetCollisionPoint(hit, node);
+  } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT unsigned int CSharp_ISceneCollisionManager_getCollisionPoint(void* jarg1, void* jarg2, void* jarg3, void* jarg4, void* jarg5, void* jarg6) {
+  try {
+    ISceneNode *node = (ISceneNode*)jarg6;
+    return (unsigned int)(((ISceneCollisionManager*)jarg1)->getCollisionPoint(Ref<line3df >(jarg2, "ray"), Ref<ITriangleSelector >(jarg3, "selector"), Ref<vector3df >(jarg4, "outCollisionPoint"), Ref<triangle3df >(jarg5, "outTriangle"), node));
+  } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneCollisionManager_getCollisionResultPosition__SWIG_0(void* jarg1, void* jarg2, void* jarg3, void* jarg4, void* jarg5, void* jarg6, void* jarg7, unsigned int* jarg8, void* jarg9, float jarg10, void* jarg11) {
+  try {
+    BoolRef falling(jarg8);
+    ISceneNode *node = (ISceneNode*)jarg9;
+    return own<vector3df >(((ISceneCollisionManager*)jarg1)->getCollisionResultPosition(Ref<ITriangleSelector >(jarg2, "selector"), Ref<vector3df >(jarg3, "ellipsoidPosition"), Ref<vector3df >(jarg4, "ellipsoidRadius"), Ref<vector3df >(jarg5, "ellipsoidDirectionAndSpeed"), Ref<triangle3df >(jarg6, "triout"), Ref<vector3df >(jarg7, "hitPosition"), falling.value, node, jarg10, Ref<vector3df >(jarg11, "gravityDirectionAndSpeed")));
+  } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneCollisionManager_getCollisionResultPosition__SWIG_1(void* jarg1, void* jarg2, void* jarg3, void* jarg4, void* jarg5, void* jarg6, void* jarg7, unsigned int* jarg8, void* jarg9, float jarg10) {
+  try {
+    BoolRef falling(jarg8);
+    ISceneNode *node = (ISceneNode*)jarg9;
+    return own<vector3df >(((ISceneCollisionManager*)jarg1)->getCollisionResultPosition(Ref<ITriangleSelector >(jarg2, "selector"), Ref<vector3df >(jarg3, "ellipsoidPosition"), Ref<vector3df >(jarg4, "ellipsoidRadius"), Ref<vector3df >(jarg5, "ellipsoidDirectionAndSpeed"), Ref<triangle3df >(jarg6, "triout"), Ref<vector3df >(jarg7, "hitPosition"), falling.value, node, jarg10));
+  } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneCollisionManager_getCollisionResultPosition__SWIG_2(void* jarg1, void* jarg2, void* jarg3, void* jarg4, void* jarg5, void* jarg6, void* jarg7, unsigned int* jarg8, void* jarg9) {
+  try {
+    BoolRef falling(jarg8);
+    ISceneNode *node = (ISceneNode*)jarg9;
+    return own<vector3df >(((ISceneCollisionManager*)jarg1)->getCollisionResultPosition(Ref<ITriangleSelector >(jarg2, "selector"), Ref<vector3df >(jarg3, "ellipsoidPosition"), Ref<vector3df >(jarg4, "ellipsoidRadius"), Ref<vector3df >(jarg5, "ellipsoidDirectionAndSpeed"), Ref<triangle3df >(jarg6, "triout"), Ref<vector3df >(jarg7, "hitPosition"), falling.value, node));
+  } catch (NullArgument &e) { return pendNull(e); }
+}
+
+// ---------------------------------------------------------------------------------------------
+// ISceneManager: scene node and mesh writer types arrive as plain ints; 1.8.5's Maya camera takes
+// the camera's distance to its target before makeActive (the engine default, 70, is used).
+
+SWIGEXPORT void* CSharp_ISceneManager_addCameraSceneNodeMaya__SWIG_0(void* jarg1, void* jarg2, float jarg3, float jarg4, float jarg5, int jarg6, unsigned int jarg7) {
+  try { return addr<ICameraSceneNode >(((ISceneManager*)jarg1)->addCameraSceneNodeMaya(Ref<ISceneNode >(jarg2, "parent"), jarg3, jarg4, jarg5, jarg6, 70.f, (jarg7 != 0))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createMeshWriter(void* jarg1, int jarg2) {
+  try { return addr<IMeshWriter >(((ISceneManager*)jarg1)->createMeshWriter((EMESH_WRITER_TYPE)jarg2)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_getSceneNodeFromType__SWIG_0(void* jarg1, int jarg2, void* jarg3) {
+  try { return addr<ISceneNode >(((ISceneManager*)jarg1)->getSceneNodeFromType((ESCENE_NODE_TYPE)jarg2, Ref<ISceneNode >(jarg3, "start"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_getSceneNodeFromType__SWIG_1(void* jarg1, int jarg2) {
+  try { return addr<ISceneNode >(((ISceneManager*)jarg1)->getSceneNodeFromType((ESCENE_NODE_TYPE)jarg2)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT char* CSharp_ISceneManager_getSceneNodeTypeName(void* jarg1, int jarg2) {
+  try { return toManaged(((ISceneManager*)jarg1)->getSceneNodeTypeName((ESCENE_NODE_TYPE)jarg2)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_ISceneManager_getSceneNodesFromType__SWIG_0(void* jarg1, int jarg2, void* jarg3, void* jarg4) {
+  try { ((ISceneManager*)jarg1)->getSceneNodesFromType((ESCENE_NODE_TYPE)jarg2, Ref<array<ISceneNode*> >(jarg3, "outNodes"), Ref<ISceneNode >(jarg4, "start")); } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_ISceneManager_getSceneNodesFromType__SWIG_1(void* jarg1, int jarg2, void* jarg3) {
+  try { ((ISceneManager*)jarg1)->getSceneNodesFromType((ESCENE_NODE_TYPE)jarg2, Ref<array<ISceneNode*> >(jarg3, "outNodes")); } catch (NullArgument &e) { pendNull(e); }
+}
+
+// ISceneNodeFactory: the type code arrives as a plain int; getCreateableSceneNodeTypeName(int)
+// names a type code (the ESCENE_NODE_TYPE overload), not an index.
+SWIGEXPORT void* CSharp_ISceneNodeFactory_addSceneNode__SWIG_0(void* jarg1, int jarg2, void* jarg3) {
+  try { return addr<ISceneNode >(((ISceneNodeFactory*)jarg1)->addSceneNode((ESCENE_NODE_TYPE)jarg2, Ref<ISceneNode >(jarg3, "parent"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneNodeFactory_addSceneNode__SWIG_1(void* jarg1, int jarg2) {
+  try { return addr<ISceneNode >(((ISceneNodeFactory*)jarg1)->addSceneNode((ESCENE_NODE_TYPE)jarg2)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT char* CSharp_ISceneNodeFactory_getCreateableSceneNodeTypeName__SWIG_1(void* jarg1, int jarg2) {
+  try { return toManaged(((ISceneNodeFactory*)jarg1)->getCreateableSceneNodeTypeName((ESCENE_NODE_TYPE)jarg2)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+// ---------------------------------------------------------------------------------------------
+// ISkinnedMesh: the binding's ...2 accessors hand back owned copies of what the engine's
+// addJoint, addWeight, add...Key and getAllJoints give (the engine's records stay with the mesh).
+
+SWIGEXPORT void* CSharp_ISkinnedMesh_addJoint2__SWIG_0(void* jarg1, void* jarg2) {
+  try { return own<ISkinnedMesh::SJoint >(*((ISkinnedMesh*)jarg1)->addJoint(Ref<ISkinnedMesh::SJoint >(jarg2, "parent"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISkinnedMesh_addJoint2__SWIG_1(void* jarg1) {
+  try { return own<ISkinnedMesh::SJoint >(*((ISkinnedMesh*)jarg1)->addJoint()); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISkinnedMesh_addPositionKey2(void* jarg1, void* jarg2) {
+  try { return own<ISkinnedMesh::SPositionKey >(*((ISkinnedMesh*)jarg1)->addPositionKey(Ref<ISkinnedMesh::SJoint >(jarg2, "joint"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISkinnedMesh_addRotationKey2(void* jarg1, void* jarg2) {
+  try { return own<ISkinnedMesh::SRotationKey >(*((ISkinnedMesh*)jarg1)->addRotationKey(Ref<ISkinnedMesh::SJoint >(jarg2, "joint"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISkinnedMesh_addScaleKey2(void* jarg1, void* jarg2) {
+  try { return own<ISkinnedMesh::SScaleKey >(*((ISkinnedMesh*)jarg1)->addScaleKey(Ref<ISkinnedMesh::SJoint >(jarg2, "joint"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISkinnedMesh_addWeight2(void* jarg1, void* jarg2) {
+  try { return own<ISkinnedMesh::SWeight >(*((ISkinnedMesh*)jarg1)->addWeight(Ref<ISkinnedMesh::SJoint >(jarg2, "joint"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISkinnedMesh_getAllJoints2(void* jarg1) {
+  try { return own<array<ISkinnedMesh::SJoint*> >(((ISkinnedMesh*)jarg1)->getAllJoints()); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+// ---------------------------------------------------------------------------------------------
+// IVideoDriver: 1.8.5 takes the shadow volume as an array (1.7: pointer and count); getFog's
+// bool references are the binding's 4-byte ints; a null color or fog type wrapper gets nothing.
+
+SWIGEXPORT void* CSharp_IVideoDriver_addTexture__SWIG_2(void* jarg1, void* jarg2, void* jarg3, void* jarg4) {
+  try { return addr<ITexture >(((IVideoDriver*)jarg1)->addTexture(Ref<stringw >(jarg2, "name"), Ref<IImage >(jarg3, "image"), jarg4)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IVideoDriver_drawStencilShadowVolume__SWIG_0(void* jarg1, void* jarg2, int jarg3, unsigned int jarg4) {
+  try {
+    array<vector3df> triangles;
+    if (jarg2 && jarg3 > 0) triangles.set_pointer((vector3df*)jarg2, (u32)jarg3, false, false);
+    ((IVideoDriver*)jarg1)->drawStencilShadowVolume(triangles, (jarg4 != 0));
+  } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IVideoDriver_drawStencilShadowVolume__SWIG_1(void* jarg1, void* jarg2, int jarg3) {
+  try {
+    array<vector3df> triangles;
+    if (jarg2 && jarg3 > 0) triangles.set_pointer((vector3df*)jarg2, (u32)jarg3, false, false);
+    ((IVideoDriver*)jarg1)->drawStencilShadowVolume(triangles);
+  } catch (NullArgument &e) { pendNull(e); }
+}
+
+SWIGEXPORT void CSharp_IVideoDriver_getFog(void* jarg1, void* jarg2, void* jarg3, float* jarg4, float* jarg5, float* jarg6, unsigned int* jarg7, unsigned int* jarg8) {
+  try {
+    SColor color;
+    E_FOG_TYPE fogType = EFT_FOG_LINEAR;
+    BoolRef pixelFog(jarg7), rangeFog(jarg8);
+    ((IVideoDriver*)jarg1)->getFog(color, fogType, *jarg4, *jarg5, *jarg6, pixelFog.value, rangeFog.value);
+    if (jarg2) *(SColor*)jarg2 = color;
+    if (jarg3) *(E_FOG_TYPE*)jarg3 = fogType;
+  } catch (NullArgument &e) { pendNull(e); }
+}
+
+// ---------------------------------------------------------------------------------------------
+// XML readers of 16-bit (US) and 32-bit (L) characters: the engine's char16/char32 text is handed
+// over and taken as the binding's opaque unsigned short / unsigned long pointers.
+
+SWIGEXPORT void* CSharp_IIrrXMLReaderUSXMLBase_getAttributeName(void* jarg1, int jarg2) {
+  return (void*)((IIrrXMLReaderUSXMLBase*)jarg1)->getAttributeName(jarg2);
+}
+
+SWIGEXPORT void* CSharp_IIrrXMLReaderUSXMLBase_getAttributeValue__SWIG_0(void* jarg1, int jarg2) {
+  return (void*)((IIrrXMLReaderUSXMLBase*)jarg1)->getAttributeValue(jarg2);
+}
+
+SWIGEXPORT void* CSharp_IIrrXMLReaderUSXMLBase_getAttributeValue__SWIG_1(void* jarg1, void* jarg2) {
+  return (void*)((IIrrXMLReaderUSXMLBase*)jarg1)->getAttributeValue((const char16*)jarg2);
+}
+
+SWIGEXPORT void* CSharp_IIrrXMLReaderUSXMLBase_getAttributeValueSafe(void* jarg1, void* jarg2) {
+  return (void*)((IIrrXMLReaderUSXMLBase*)jarg1)->getAttributeValueSafe((const char16*)jarg2);
+}
+
+SWIGEXPORT int CSharp_IIrrXMLReaderUSXMLBase_getAttributeValueAsInt__SWIG_0(void* jarg1, void* jarg2) {
+  return (int)((IIrrXMLReaderUSXMLBase*)jarg1)->getAttributeValueAsInt((const char16*)jarg2);
+}
+
+SWIGEXPORT float CSharp_IIrrXMLReaderUSXMLBase_getAttributeValueAsFloat__SWIG_0(void* jarg1, void* jarg2) {
+  return (float)((IIrrXMLReaderUSXMLBase*)jarg1)->getAttributeValueAsFloat((const char16*)jarg2);
+}
+
+SWIGEXPORT void* CSharp_IIrrXMLReaderUSXMLBase_getNodeName(void* jarg1) {
+  return (void*)((IIrrXMLReaderUSXMLBase*)jarg1)->getNodeName();
+}
+
+SWIGEXPORT void* CSharp_IIrrXMLReaderUSXMLBase_getNodeData(void* jarg1) {
+  return (void*)((IIrrXMLReaderUSXMLBase*)jarg1)->getNodeData();
+}
+
+SWIGEXPORT void* CSharp_IIrrXMLReaderLXMLBase_getAttributeName(void* jarg1, int jarg2) {
+  return (void*)((IIrrXMLReaderLXMLBase*)jarg1)->getAttributeName(jarg2);
+}
+
+SWIGEXPORT void* CSharp_IIrrXMLReaderLXMLBase_getAttributeValue__SWIG_0(void* jarg1, int jarg2) {
+  return (void*)((IIrrXMLReaderLXMLBase*)jarg1)->getAttributeValue(jarg2);
+}
+
+SWIGEXPORT void* CSharp_IIrrXMLReaderLXMLBase_getAttributeValue__SWIG_1(void* jarg1, void* jarg2) {
+  return (void*)((IIrrXMLReaderLXMLBase*)jarg1)->getAttributeValue((const char32*)jarg2);
+}
+
+SWIGEXPORT void* CSharp_IIrrXMLReaderLXMLBase_getAttributeValueSafe(void* jarg1, void* jarg2) {
+  return (void*)((IIrrXMLReaderLXMLBase*)jarg1)->getAttributeValueSafe((const char32*)jarg2);
+}
+
+SWIGEXPORT int CSharp_IIrrXMLReaderLXMLBase_getAttributeValueAsInt__SWIG_0(void* jarg1, void* jarg2) {
+  return (int)((IIrrXMLReaderLXMLBase*)jarg1)->getAttributeValueAsInt((const char32*)jarg2);
+}
+
+SWIGEXPORT float CSharp_IIrrXMLReaderLXMLBase_getAttributeValueAsFloat__SWIG_0(void* jarg1, void* jarg2) {
+  return (float)((IIrrXMLReaderLXMLBase*)jarg1)->getAttributeValueAsFloat((const char32*)jarg2);
+}
+
+SWIGEXPORT void* CSharp_IIrrXMLReaderLXMLBase_getNodeName(void* jarg1) {
+  return (void*)((IIrrXMLReaderLXMLBase*)jarg1)->getNodeName();
+}
+
+SWIGEXPORT void* CSharp_IIrrXMLReaderLXMLBase_getNodeData(void* jarg1) {
+  return (void*)((IIrrXMLReaderLXMLBase*)jarg1)->getNodeData();
+}
+// ---------------------------------------------------------------------------------------------
+// create... members: the object the engine makes is handed over itself (the wrapper owns the
+// reference the caller gets), not copied.
+
+// IArchiveLoader
+
+SWIGEXPORT void* CSharp_IArchiveLoader_createArchive__SWIG_0(void* jarg1, void* jarg2, unsigned int jarg3, unsigned int jarg4) {
+  try { return created<IFileArchive>(((IArchiveLoader*)jarg1)->createArchive(Ref<stringw >(jarg2, "filename"), (jarg3 != 0), (jarg4 != 0))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IArchiveLoader_createArchive__SWIG_1(void* jarg1, void* jarg2, unsigned int jarg3, unsigned int jarg4) {
+  try { return created<IFileArchive>(((IArchiveLoader*)jarg1)->createArchive(Ref<IReadFile >(jarg2, "file"), (jarg3 != 0), (jarg4 != 0))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+// IFileArchive
+
+SWIGEXPORT void* CSharp_IFileArchive_createAndOpenFile__SWIG_0(void* jarg1, void* jarg2) {
+  try { return created<IReadFile>(((IFileArchive*)jarg1)->createAndOpenFile(Ref<stringw >(jarg2, "filename"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IFileArchive_createAndOpenFile__SWIG_1(void* jarg1, unsigned int jarg2) {
+  try { return created<IReadFile>(((IFileArchive*)jarg1)->createAndOpenFile(jarg2)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+// IGUIEnvironment
+
+SWIGEXPORT void* CSharp_IGUIEnvironment_createImageList(void* jarg1, void* jarg2, void* jarg3, unsigned int jarg4) {
+  try { return created<IGUIImageList>(((IGUIEnvironment*)jarg1)->createImageList(Ref<ITexture >(jarg2, "texture"), Ref<dimension2di >(jarg3, "imageSize"), (jarg4 != 0))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGUIEnvironment_createSkin(void* jarg1, int jarg2) {
+  try { return created<IGUISkin>(((IGUIEnvironment*)jarg1)->createSkin(EnumArg{jarg2})); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+// IGeometryCreator
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createArrowMesh__SWIG_0(void* jarg1, unsigned int jarg2, unsigned int jarg3, float jarg4, float jarg5, float jarg6, float jarg7, void* jarg8, void* jarg9) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createArrowMesh(jarg2, jarg3, jarg4, jarg5, jarg6, jarg7, Ref<SColor >(jarg8, "colorCylinder"), Ref<SColor >(jarg9, "colorCone"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createArrowMesh__SWIG_1(void* jarg1, unsigned int jarg2, unsigned int jarg3, float jarg4, float jarg5, float jarg6, float jarg7, void* jarg8) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createArrowMesh(jarg2, jarg3, jarg4, jarg5, jarg6, jarg7, Ref<SColor >(jarg8, "colorCylinder"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createArrowMesh__SWIG_2(void* jarg1, unsigned int jarg2, unsigned int jarg3, float jarg4, float jarg5, float jarg6, float jarg7) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createArrowMesh(jarg2, jarg3, jarg4, jarg5, jarg6, jarg7)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createArrowMesh__SWIG_3(void* jarg1, unsigned int jarg2, unsigned int jarg3, float jarg4, float jarg5, float jarg6) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createArrowMesh(jarg2, jarg3, jarg4, jarg5, jarg6)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createArrowMesh__SWIG_4(void* jarg1, unsigned int jarg2, unsigned int jarg3, float jarg4, float jarg5) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createArrowMesh(jarg2, jarg3, jarg4, jarg5)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createArrowMesh__SWIG_5(void* jarg1, unsigned int jarg2, unsigned int jarg3, float jarg4) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createArrowMesh(jarg2, jarg3, jarg4)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createArrowMesh__SWIG_6(void* jarg1, unsigned int jarg2, unsigned int jarg3) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createArrowMesh(jarg2, jarg3)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createArrowMesh__SWIG_7(void* jarg1, unsigned int jarg2) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createArrowMesh(jarg2)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createArrowMesh__SWIG_8(void* jarg1) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createArrowMesh()); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createConeMesh__SWIG_0(void* jarg1, float jarg2, float jarg3, unsigned int jarg4, void* jarg5, void* jarg6, float jarg7) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createConeMesh(jarg2, jarg3, jarg4, Ref<SColor >(jarg5, "colorTop"), Ref<SColor >(jarg6, "colorBottom"), jarg7)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createConeMesh__SWIG_1(void* jarg1, float jarg2, float jarg3, unsigned int jarg4, void* jarg5, void* jarg6) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createConeMesh(jarg2, jarg3, jarg4, Ref<SColor >(jarg5, "colorTop"), Ref<SColor >(jarg6, "colorBottom"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createConeMesh__SWIG_2(void* jarg1, float jarg2, float jarg3, unsigned int jarg4, void* jarg5) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createConeMesh(jarg2, jarg3, jarg4, Ref<SColor >(jarg5, "colorTop"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createConeMesh__SWIG_3(void* jarg1, float jarg2, float jarg3, unsigned int jarg4) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createConeMesh(jarg2, jarg3, jarg4)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createCubeMesh__SWIG_0(void* jarg1, void* jarg2) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createCubeMesh(Ref<vector3df >(jarg2, "size"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createCubeMesh__SWIG_1(void* jarg1) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createCubeMesh()); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createCylinderMesh__SWIG_0(void* jarg1, float jarg2, float jarg3, unsigned int jarg4, void* jarg5, unsigned int jarg6, float jarg7) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createCylinderMesh(jarg2, jarg3, jarg4, Ref<SColor >(jarg5, "color"), (jarg6 != 0), jarg7)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createCylinderMesh__SWIG_1(void* jarg1, float jarg2, float jarg3, unsigned int jarg4, void* jarg5, unsigned int jarg6) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createCylinderMesh(jarg2, jarg3, jarg4, Ref<SColor >(jarg5, "color"), (jarg6 != 0))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createCylinderMesh__SWIG_2(void* jarg1, float jarg2, float jarg3, unsigned int jarg4, void* jarg5) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createCylinderMesh(jarg2, jarg3, jarg4, Ref<SColor >(jarg5, "color"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createCylinderMesh__SWIG_3(void* jarg1, float jarg2, float jarg3, unsigned int jarg4) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createCylinderMesh(jarg2, jarg3, jarg4)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createHillPlaneMesh(void* jarg1, void* jarg2, void* jarg3, void* jarg4, float jarg5, void* jarg6, void* jarg7) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createHillPlaneMesh(Ref<dimension2df >(jarg2, "tileSize"), Ref<dimension2d<u32> >(jarg3, "tileCount"), Ref<SMaterial >(jarg4, "material"), jarg5, Ref<dimension2df >(jarg6, "countHills"), Ref<dimension2df >(jarg7, "textureRepeatCount"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createPlaneMesh(void* jarg1, void* jarg2, void* jarg3, void* jarg4, void* jarg5) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createPlaneMesh(Ref<dimension2df >(jarg2, "tileSize"), Ref<dimension2d<u32> >(jarg3, "tileCount"), Ref<SMaterial >(jarg4, "material"), Ref<dimension2df >(jarg5, "textureRepeatCount"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createSphereMesh__SWIG_0(void* jarg1, float jarg2, unsigned int jarg3, unsigned int jarg4) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createSphereMesh(jarg2, jarg3, jarg4)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createSphereMesh__SWIG_1(void* jarg1, float jarg2, unsigned int jarg3) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createSphereMesh(jarg2, jarg3)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createSphereMesh__SWIG_2(void* jarg1, float jarg2) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createSphereMesh(jarg2)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createSphereMesh__SWIG_3(void* jarg1) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createSphereMesh()); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createTerrainMesh__SWIG_0(void* jarg1, void* jarg2, void* jarg3, void* jarg4, float jarg5, void* jarg6, void* jarg7, unsigned int jarg8) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createTerrainMesh(Ref<IImage >(jarg2, "texture"), Ref<IImage >(jarg3, "heightmap"), Ref<dimension2df >(jarg4, "stretchSize"), jarg5, Ref<IVideoDriver >(jarg6, "driver"), Ref<dimension2d<u32> >(jarg7, "defaultVertexBlockSize"), (jarg8 != 0))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createTerrainMesh__SWIG_1(void* jarg1, void* jarg2, void* jarg3, void* jarg4, float jarg5, void* jarg6, void* jarg7) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createTerrainMesh(Ref<IImage >(jarg2, "texture"), Ref<IImage >(jarg3, "heightmap"), Ref<dimension2df >(jarg4, "stretchSize"), jarg5, Ref<IVideoDriver >(jarg6, "driver"), Ref<dimension2d<u32> >(jarg7, "defaultVertexBlockSize"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createVolumeLightMesh__SWIG_0(void* jarg1, unsigned int jarg2, unsigned int jarg3, void* jarg4, void* jarg5, float jarg6, void* jarg7) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createVolumeLightMesh(jarg2, jarg3, Ref<SColor >(jarg4, "footColor"), Ref<SColor >(jarg5, "tailColor"), jarg6, Ref<vector3df >(jarg7, "lightDim"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createVolumeLightMesh__SWIG_1(void* jarg1, unsigned int jarg2, unsigned int jarg3, void* jarg4, void* jarg5, float jarg6) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createVolumeLightMesh(jarg2, jarg3, Ref<SColor >(jarg4, "footColor"), Ref<SColor >(jarg5, "tailColor"), jarg6)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createVolumeLightMesh__SWIG_2(void* jarg1, unsigned int jarg2, unsigned int jarg3, void* jarg4, void* jarg5) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createVolumeLightMesh(jarg2, jarg3, Ref<SColor >(jarg4, "footColor"), Ref<SColor >(jarg5, "tailColor"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createVolumeLightMesh__SWIG_3(void* jarg1, unsigned int jarg2, unsigned int jarg3, void* jarg4) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createVolumeLightMesh(jarg2, jarg3, Ref<SColor >(jarg4, "footColor"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createVolumeLightMesh__SWIG_4(void* jarg1, unsigned int jarg2, unsigned int jarg3) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createVolumeLightMesh(jarg2, jarg3)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createVolumeLightMesh__SWIG_5(void* jarg1, unsigned int jarg2) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createVolumeLightMesh(jarg2)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IGeometryCreator_createVolumeLightMesh__SWIG_6(void* jarg1) {
+  try { return created<IMesh>(((IGeometryCreator*)jarg1)->createVolumeLightMesh()); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+// IMeshManipulator
+
+SWIGEXPORT void* CSharp_IMeshManipulator_createAnimatedMesh__SWIG_0(void* jarg1, void* jarg2, int jarg3) {
+  try { return created<IAnimatedMesh>(((IMeshManipulator*)jarg1)->createAnimatedMesh(Ref<IMesh >(jarg2, "mesh"), EnumArg{jarg3})); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IMeshManipulator_createAnimatedMesh__SWIG_1(void* jarg1, void* jarg2) {
+  try { return created<IAnimatedMesh>(((IMeshManipulator*)jarg1)->createAnimatedMesh(Ref<IMesh >(jarg2, "mesh"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IMeshManipulator_createMeshCopy(void* jarg1, void* jarg2) {
+  try { return created<SMesh>(((IMeshManipulator*)jarg1)->createMeshCopy(Ref<IMesh >(jarg2, "mesh"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IMeshManipulator_createMeshUniquePrimitives(void* jarg1, void* jarg2) {
+  try { return created<IMesh>(((IMeshManipulator*)jarg1)->createMeshUniquePrimitives(Ref<IMesh >(jarg2, "mesh"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IMeshManipulator_createMeshWelded__SWIG_0(void* jarg1, void* jarg2, float jarg3) {
+  try { return created<IMesh>(((IMeshManipulator*)jarg1)->createMeshWelded(Ref<IMesh >(jarg2, "mesh"), jarg3)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IMeshManipulator_createMeshWelded__SWIG_1(void* jarg1, void* jarg2) {
+  try { return created<IMesh>(((IMeshManipulator*)jarg1)->createMeshWelded(Ref<IMesh >(jarg2, "mesh"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IMeshManipulator_createMeshWith1TCoords(void* jarg1, void* jarg2) {
+  try { return created<IMesh>(((IMeshManipulator*)jarg1)->createMeshWith1TCoords(Ref<IMesh >(jarg2, "mesh"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IMeshManipulator_createMeshWith2TCoords(void* jarg1, void* jarg2) {
+  try { return created<IMesh>(((IMeshManipulator*)jarg1)->createMeshWith2TCoords(Ref<IMesh >(jarg2, "mesh"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IMeshManipulator_createMeshWithTangents__SWIG_0(void* jarg1, void* jarg2, unsigned int jarg3, unsigned int jarg4, unsigned int jarg5, unsigned int jarg6) {
+  try { return created<IMesh>(((IMeshManipulator*)jarg1)->createMeshWithTangents(Ref<IMesh >(jarg2, "mesh"), (jarg3 != 0), (jarg4 != 0), (jarg5 != 0), (jarg6 != 0))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IMeshManipulator_createMeshWithTangents__SWIG_1(void* jarg1, void* jarg2, unsigned int jarg3, unsigned int jarg4, unsigned int jarg5) {
+  try { return created<IMesh>(((IMeshManipulator*)jarg1)->createMeshWithTangents(Ref<IMesh >(jarg2, "mesh"), (jarg3 != 0), (jarg4 != 0), (jarg5 != 0))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IMeshManipulator_createMeshWithTangents__SWIG_2(void* jarg1, void* jarg2, unsigned int jarg3, unsigned int jarg4) {
+  try { return created<IMesh>(((IMeshManipulator*)jarg1)->createMeshWithTangents(Ref<IMesh >(jarg2, "mesh"), (jarg3 != 0), (jarg4 != 0))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IMeshManipulator_createMeshWithTangents__SWIG_3(void* jarg1, void* jarg2, unsigned int jarg3) {
+  try { return created<IMesh>(((IMeshManipulator*)jarg1)->createMeshWithTangents(Ref<IMesh >(jarg2, "mesh"), (jarg3 != 0))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IMeshManipulator_createMeshWithTangents__SWIG_4(void* jarg1, void* jarg2) {
+  try { return created<IMesh>(((IMeshManipulator*)jarg1)->createMeshWithTangents(Ref<IMesh >(jarg2, "mesh"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+// IParticleSystemSceneNode
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createAnimatedMeshSceneNodeEmitter__SWIG_0(void* jarg1, void* jarg2, unsigned int jarg3, void* jarg4, float jarg5, int jarg6, unsigned int jarg7, unsigned int jarg8, unsigned int jarg9, void* jarg10, void* jarg11, unsigned int jarg12, unsigned int jarg13, int jarg14, void* jarg15, void* jarg16) {
+  try { return created<IParticleAnimatedMeshSceneNodeEmitter>(((IParticleSystemSceneNode*)jarg1)->createAnimatedMeshSceneNodeEmitter(Ref<IAnimatedMeshSceneNode >(jarg2, "node"), (jarg3 != 0), Ref<vector3df >(jarg4, "direction"), jarg5, jarg6, (jarg7 != 0), jarg8, jarg9, Ref<SColor >(jarg10, "minStartColor"), Ref<SColor >(jarg11, "maxStartColor"), jarg12, jarg13, jarg14, Ref<dimension2df >(jarg15, "minStartSize"), Ref<dimension2df >(jarg16, "maxStartSize"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createAnimatedMeshSceneNodeEmitter__SWIG_1(void* jarg1, void* jarg2, unsigned int jarg3, void* jarg4, float jarg5, int jarg6, unsigned int jarg7, unsigned int jarg8, unsigned int jarg9, void* jarg10, void* jarg11, unsigned int jarg12, unsigned int jarg13, int jarg14, void* jarg15) {
+  try { return created<IParticleAnimatedMeshSceneNodeEmitter>(((IParticleSystemSceneNode*)jarg1)->createAnimatedMeshSceneNodeEmitter(Ref<IAnimatedMeshSceneNode >(jarg2, "node"), (jarg3 != 0), Ref<vector3df >(jarg4, "direction"), jarg5, jarg6, (jarg7 != 0), jarg8, jarg9, Ref<SColor >(jarg10, "minStartColor"), Ref<SColor >(jarg11, "maxStartColor"), jarg12, jarg13, jarg14, Ref<dimension2df >(jarg15, "minStartSize"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createAnimatedMeshSceneNodeEmitter__SWIG_10(void* jarg1, void* jarg2, unsigned int jarg3, void* jarg4, float jarg5, int jarg6) {
+  try { return created<IParticleAnimatedMeshSceneNodeEmitter>(((IParticleSystemSceneNode*)jarg1)->createAnimatedMeshSceneNodeEmitter(Ref<IAnimatedMeshSceneNode >(jarg2, "node"), (jarg3 != 0), Ref<vector3df >(jarg4, "direction"), jarg5, jarg6)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createAnimatedMeshSceneNodeEmitter__SWIG_11(void* jarg1, void* jarg2, unsigned int jarg3, void* jarg4, float jarg5) {
+  try { return created<IParticleAnimatedMeshSceneNodeEmitter>(((IParticleSystemSceneNode*)jarg1)->createAnimatedMeshSceneNodeEmitter(Ref<IAnimatedMeshSceneNode >(jarg2, "node"), (jarg3 != 0), Ref<vector3df >(jarg4, "direction"), jarg5)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createAnimatedMeshSceneNodeEmitter__SWIG_12(void* jarg1, void* jarg2, unsigned int jarg3, void* jarg4) {
+  try { return created<IParticleAnimatedMeshSceneNodeEmitter>(((IParticleSystemSceneNode*)jarg1)->createAnimatedMeshSceneNodeEmitter(Ref<IAnimatedMeshSceneNode >(jarg2, "node"), (jarg3 != 0), Ref<vector3df >(jarg4, "direction"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createAnimatedMeshSceneNodeEmitter__SWIG_13(void* jarg1, void* jarg2, unsigned int jarg3) {
+  try { return created<IParticleAnimatedMeshSceneNodeEmitter>(((IParticleSystemSceneNode*)jarg1)->createAnimatedMeshSceneNodeEmitter(Ref<IAnimatedMeshSceneNode >(jarg2, "node"), (jarg3 != 0))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createAnimatedMeshSceneNodeEmitter__SWIG_14(void* jarg1, void* jarg2) {
+  try { return created<IParticleAnimatedMeshSceneNodeEmitter>(((IParticleSystemSceneNode*)jarg1)->createAnimatedMeshSceneNodeEmitter(Ref<IAnimatedMeshSceneNode >(jarg2, "node"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createAnimatedMeshSceneNodeEmitter__SWIG_2(void* jarg1, void* jarg2, unsigned int jarg3, void* jarg4, float jarg5, int jarg6, unsigned int jarg7, unsigned int jarg8, unsigned int jarg9, void* jarg10, void* jarg11, unsigned int jarg12, unsigned int jarg13, int jarg14) {
+  try { return created<IParticleAnimatedMeshSceneNodeEmitter>(((IParticleSystemSceneNode*)jarg1)->createAnimatedMeshSceneNodeEmitter(Ref<IAnimatedMeshSceneNode >(jarg2, "node"), (jarg3 != 0), Ref<vector3df >(jarg4, "direction"), jarg5, jarg6, (jarg7 != 0), jarg8, jarg9, Ref<SColor >(jarg10, "minStartColor"), Ref<SColor >(jarg11, "maxStartColor"), jarg12, jarg13, jarg14)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createAnimatedMeshSceneNodeEmitter__SWIG_3(void* jarg1, void* jarg2, unsigned int jarg3, void* jarg4, float jarg5, int jarg6, unsigned int jarg7, unsigned int jarg8, unsigned int jarg9, void* jarg10, void* jarg11, unsigned int jarg12, unsigned int jarg13) {
+  try { return created<IParticleAnimatedMeshSceneNodeEmitter>(((IParticleSystemSceneNode*)jarg1)->createAnimatedMeshSceneNodeEmitter(Ref<IAnimatedMeshSceneNode >(jarg2, "node"), (jarg3 != 0), Ref<vector3df >(jarg4, "direction"), jarg5, jarg6, (jarg7 != 0), jarg8, jarg9, Ref<SColor >(jarg10, "minStartColor"), Ref<SColor >(jarg11, "maxStartColor"), jarg12, jarg13)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createAnimatedMeshSceneNodeEmitter__SWIG_4(void* jarg1, void* jarg2, unsigned int jarg3, void* jarg4, float jarg5, int jarg6, unsigned int jarg7, unsigned int jarg8, unsigned int jarg9, void* jarg10, void* jarg11, unsigned int jarg12) {
+  try { return created<IParticleAnimatedMeshSceneNodeEmitter>(((IParticleSystemSceneNode*)jarg1)->createAnimatedMeshSceneNodeEmitter(Ref<IAnimatedMeshSceneNode >(jarg2, "node"), (jarg3 != 0), Ref<vector3df >(jarg4, "direction"), jarg5, jarg6, (jarg7 != 0), jarg8, jarg9, Ref<SColor >(jarg10, "minStartColor"), Ref<SColor >(jarg11, "maxStartColor"), jarg12)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createAnimatedMeshSceneNodeEmitter__SWIG_5(void* jarg1, void* jarg2, unsigned int jarg3, void* jarg4, float jarg5, int jarg6, unsigned int jarg7, unsigned int jarg8, unsigned int jarg9, void* jarg10, void* jarg11) {
+  try { return created<IParticleAnimatedMeshSceneNodeEmitter>(((IParticleSystemSceneNode*)jarg1)->createAnimatedMeshSceneNodeEmitter(Ref<IAnimatedMeshSceneNode >(jarg2, "node"), (jarg3 != 0), Ref<vector3df >(jarg4, "direction"), jarg5, jarg6, (jarg7 != 0), jarg8, jarg9, Ref<SColor >(jarg10, "minStartColor"), Ref<SColor >(jarg11, "maxStartColor"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createAnimatedMeshSceneNodeEmitter__SWIG_6(void* jarg1, void* jarg2, unsigned int jarg3, void* jarg4, float jarg5, int jarg6, unsigned int jarg7, unsigned int jarg8, unsigned int jarg9, void* jarg10) {
+  try { return created<IParticleAnimatedMeshSceneNodeEmitter>(((IParticleSystemSceneNode*)jarg1)->createAnimatedMeshSceneNodeEmitter(Ref<IAnimatedMeshSceneNode >(jarg2, "node"), (jarg3 != 0), Ref<vector3df >(jarg4, "direction"), jarg5, jarg6, (jarg7 != 0), jarg8, jarg9, Ref<SColor >(jarg10, "minStartColor"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createAnimatedMeshSceneNodeEmitter__SWIG_7(void* jarg1, void* jarg2, unsigned int jarg3, void* jarg4, float jarg5, int jarg6, unsigned int jarg7, unsigned int jarg8, unsigned int jarg9) {
+  try { return created<IParticleAnimatedMeshSceneNodeEmitter>(((IParticleSystemSceneNode*)jarg1)->createAnimatedMeshSceneNodeEmitter(Ref<IAnimatedMeshSceneNode >(jarg2, "node"), (jarg3 != 0), Ref<vector3df >(jarg4, "direction"), jarg5, jarg6, (jarg7 != 0), jarg8, jarg9)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createAnimatedMeshSceneNodeEmitter__SWIG_8(void* jarg1, void* jarg2, unsigned int jarg3, void* jarg4, float jarg5, int jarg6, unsigned int jarg7, unsigned int jarg8) {
+  try { return created<IParticleAnimatedMeshSceneNodeEmitter>(((IParticleSystemSceneNode*)jarg1)->createAnimatedMeshSceneNodeEmitter(Ref<IAnimatedMeshSceneNode >(jarg2, "node"), (jarg3 != 0), Ref<vector3df >(jarg4, "direction"), jarg5, jarg6, (jarg7 != 0), jarg8)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createAnimatedMeshSceneNodeEmitter__SWIG_9(void* jarg1, void* jarg2, unsigned int jarg3, void* jarg4, float jarg5, int jarg6, unsigned int jarg7) {
+  try { return created<IParticleAnimatedMeshSceneNodeEmitter>(((IParticleSystemSceneNode*)jarg1)->createAnimatedMeshSceneNodeEmitter(Ref<IAnimatedMeshSceneNode >(jarg2, "node"), (jarg3 != 0), Ref<vector3df >(jarg4, "direction"), jarg5, jarg6, (jarg7 != 0))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createAttractionAffector__SWIG_0(void* jarg1, void* jarg2, float jarg3, unsigned int jarg4, unsigned int jarg5, unsigned int jarg6, unsigned int jarg7) {
+  try { return created<IParticleAttractionAffector>(((IParticleSystemSceneNode*)jarg1)->createAttractionAffector(Ref<vector3df >(jarg2, "point"), jarg3, (jarg4 != 0), (jarg5 != 0), (jarg6 != 0), (jarg7 != 0))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createAttractionAffector__SWIG_1(void* jarg1, void* jarg2, float jarg3, unsigned int jarg4, unsigned int jarg5, unsigned int jarg6) {
+  try { return created<IParticleAttractionAffector>(((IParticleSystemSceneNode*)jarg1)->createAttractionAffector(Ref<vector3df >(jarg2, "point"), jarg3, (jarg4 != 0), (jarg5 != 0), (jarg6 != 0))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createAttractionAffector__SWIG_2(void* jarg1, void* jarg2, float jarg3, unsigned int jarg4, unsigned int jarg5) {
+  try { return created<IParticleAttractionAffector>(((IParticleSystemSceneNode*)jarg1)->createAttractionAffector(Ref<vector3df >(jarg2, "point"), jarg3, (jarg4 != 0), (jarg5 != 0))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createAttractionAffector__SWIG_3(void* jarg1, void* jarg2, float jarg3, unsigned int jarg4) {
+  try { return created<IParticleAttractionAffector>(((IParticleSystemSceneNode*)jarg1)->createAttractionAffector(Ref<vector3df >(jarg2, "point"), jarg3, (jarg4 != 0))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createAttractionAffector__SWIG_4(void* jarg1, void* jarg2, float jarg3) {
+  try { return created<IParticleAttractionAffector>(((IParticleSystemSceneNode*)jarg1)->createAttractionAffector(Ref<vector3df >(jarg2, "point"), jarg3)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createAttractionAffector__SWIG_5(void* jarg1, void* jarg2) {
+  try { return created<IParticleAttractionAffector>(((IParticleSystemSceneNode*)jarg1)->createAttractionAffector(Ref<vector3df >(jarg2, "point"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createBoxEmitter__SWIG_0(void* jarg1, void* jarg2, void* jarg3, unsigned int jarg4, unsigned int jarg5, void* jarg6, void* jarg7, unsigned int jarg8, unsigned int jarg9, int jarg10, void* jarg11, void* jarg12) {
+  try { return created<IParticleBoxEmitter>(((IParticleSystemSceneNode*)jarg1)->createBoxEmitter(Ref<aabbox3df >(jarg2, "box"), Ref<vector3df >(jarg3, "direction"), jarg4, jarg5, Ref<SColor >(jarg6, "minStartColor"), Ref<SColor >(jarg7, "maxStartColor"), jarg8, jarg9, jarg10, Ref<dimension2df >(jarg11, "minStartSize"), Ref<dimension2df >(jarg12, "maxStartSize"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createBoxEmitter__SWIG_1(void* jarg1, void* jarg2, void* jarg3, unsigned int jarg4, unsigned int jarg5, void* jarg6, void* jarg7, unsigned int jarg8, unsigned int jarg9, int jarg10, void* jarg11) {
+  try { return created<IParticleBoxEmitter>(((IParticleSystemSceneNode*)jarg1)->createBoxEmitter(Ref<aabbox3df >(jarg2, "box"), Ref<vector3df >(jarg3, "direction"), jarg4, jarg5, Ref<SColor >(jarg6, "minStartColor"), Ref<SColor >(jarg7, "maxStartColor"), jarg8, jarg9, jarg10, Ref<dimension2df >(jarg11, "minStartSize"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createBoxEmitter__SWIG_10(void* jarg1, void* jarg2) {
+  try { return created<IParticleBoxEmitter>(((IParticleSystemSceneNode*)jarg1)->createBoxEmitter(Ref<aabbox3df >(jarg2, "box"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createBoxEmitter__SWIG_11(void* jarg1) {
+  try { return created<IParticleBoxEmitter>(((IParticleSystemSceneNode*)jarg1)->createBoxEmitter()); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createBoxEmitter__SWIG_2(void* jarg1, void* jarg2, void* jarg3, unsigned int jarg4, unsigned int jarg5, void* jarg6, void* jarg7, unsigned int jarg8, unsigned int jarg9, int jarg10) {
+  try { return created<IParticleBoxEmitter>(((IParticleSystemSceneNode*)jarg1)->createBoxEmitter(Ref<aabbox3df >(jarg2, "box"), Ref<vector3df >(jarg3, "direction"), jarg4, jarg5, Ref<SColor >(jarg6, "minStartColor"), Ref<SColor >(jarg7, "maxStartColor"), jarg8, jarg9, jarg10)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createBoxEmitter__SWIG_3(void* jarg1, void* jarg2, void* jarg3, unsigned int jarg4, unsigned int jarg5, void* jarg6, void* jarg7, unsigned int jarg8, unsigned int jarg9) {
+  try { return created<IParticleBoxEmitter>(((IParticleSystemSceneNode*)jarg1)->createBoxEmitter(Ref<aabbox3df >(jarg2, "box"), Ref<vector3df >(jarg3, "direction"), jarg4, jarg5, Ref<SColor >(jarg6, "minStartColor"), Ref<SColor >(jarg7, "maxStartColor"), jarg8, jarg9)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createBoxEmitter__SWIG_4(void* jarg1, void* jarg2, void* jarg3, unsigned int jarg4, unsigned int jarg5, void* jarg6, void* jarg7, unsigned int jarg8) {
+  try { return created<IParticleBoxEmitter>(((IParticleSystemSceneNode*)jarg1)->createBoxEmitter(Ref<aabbox3df >(jarg2, "box"), Ref<vector3df >(jarg3, "direction"), jarg4, jarg5, Ref<SColor >(jarg6, "minStartColor"), Ref<SColor >(jarg7, "maxStartColor"), jarg8)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createBoxEmitter__SWIG_5(void* jarg1, void* jarg2, void* jarg3, unsigned int jarg4, unsigned int jarg5, void* jarg6, void* jarg7) {
+  try { return created<IParticleBoxEmitter>(((IParticleSystemSceneNode*)jarg1)->createBoxEmitter(Ref<aabbox3df >(jarg2, "box"), Ref<vector3df >(jarg3, "direction"), jarg4, jarg5, Ref<SColor >(jarg6, "minStartColor"), Ref<SColor >(jarg7, "maxStartColor"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createBoxEmitter__SWIG_6(void* jarg1, void* jarg2, void* jarg3, unsigned int jarg4, unsigned int jarg5, void* jarg6) {
+  try { return created<IParticleBoxEmitter>(((IParticleSystemSceneNode*)jarg1)->createBoxEmitter(Ref<aabbox3df >(jarg2, "box"), Ref<vector3df >(jarg3, "direction"), jarg4, jarg5, Ref<SColor >(jarg6, "minStartColor"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createBoxEmitter__SWIG_7(void* jarg1, void* jarg2, void* jarg3, unsigned int jarg4, unsigned int jarg5) {
+  try { return created<IParticleBoxEmitter>(((IParticleSystemSceneNode*)jarg1)->createBoxEmitter(Ref<aabbox3df >(jarg2, "box"), Ref<vector3df >(jarg3, "direction"), jarg4, jarg5)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createBoxEmitter__SWIG_8(void* jarg1, void* jarg2, void* jarg3, unsigned int jarg4) {
+  try { return created<IParticleBoxEmitter>(((IParticleSystemSceneNode*)jarg1)->createBoxEmitter(Ref<aabbox3df >(jarg2, "box"), Ref<vector3df >(jarg3, "direction"), jarg4)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createBoxEmitter__SWIG_9(void* jarg1, void* jarg2, void* jarg3) {
+  try { return created<IParticleBoxEmitter>(((IParticleSystemSceneNode*)jarg1)->createBoxEmitter(Ref<aabbox3df >(jarg2, "box"), Ref<vector3df >(jarg3, "direction"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createCylinderEmitter__SWIG_0(void* jarg1, void* jarg2, float jarg3, void* jarg4, float jarg5, unsigned int jarg6, void* jarg7, unsigned int jarg8, unsigned int jarg9, void* jarg10, void* jarg11, unsigned int jarg12, unsigned int jarg13, int jarg14, void* jarg15, void* jarg16) {
+  try { return created<IParticleCylinderEmitter>(((IParticleSystemSceneNode*)jarg1)->createCylinderEmitter(Ref<vector3df >(jarg2, "center"), jarg3, Ref<vector3df >(jarg4, "normal"), jarg5, (jarg6 != 0), Ref<vector3df >(jarg7, "direction"), jarg8, jarg9, Ref<SColor >(jarg10, "minStartColor"), Ref<SColor >(jarg11, "maxStartColor"), jarg12, jarg13, jarg14, Ref<dimension2df >(jarg15, "minStartSize"), Ref<dimension2df >(jarg16, "maxStartSize"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createCylinderEmitter__SWIG_1(void* jarg1, void* jarg2, float jarg3, void* jarg4, float jarg5, unsigned int jarg6, void* jarg7, unsigned int jarg8, unsigned int jarg9, void* jarg10, void* jarg11, unsigned int jarg12, unsigned int jarg13, int jarg14, void* jarg15) {
+  try { return created<IParticleCylinderEmitter>(((IParticleSystemSceneNode*)jarg1)->createCylinderEmitter(Ref<vector3df >(jarg2, "center"), jarg3, Ref<vector3df >(jarg4, "normal"), jarg5, (jarg6 != 0), Ref<vector3df >(jarg7, "direction"), jarg8, jarg9, Ref<SColor >(jarg10, "minStartColor"), Ref<SColor >(jarg11, "maxStartColor"), jarg12, jarg13, jarg14, Ref<dimension2df >(jarg15, "minStartSize"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createCylinderEmitter__SWIG_10(void* jarg1, void* jarg2, float jarg3, void* jarg4, float jarg5, unsigned int jarg6) {
+  try { return created<IParticleCylinderEmitter>(((IParticleSystemSceneNode*)jarg1)->createCylinderEmitter(Ref<vector3df >(jarg2, "center"), jarg3, Ref<vector3df >(jarg4, "normal"), jarg5, (jarg6 != 0))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createCylinderEmitter__SWIG_11(void* jarg1, void* jarg2, float jarg3, void* jarg4, float jarg5) {
+  try { return created<IParticleCylinderEmitter>(((IParticleSystemSceneNode*)jarg1)->createCylinderEmitter(Ref<vector3df >(jarg2, "center"), jarg3, Ref<vector3df >(jarg4, "normal"), jarg5)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createCylinderEmitter__SWIG_2(void* jarg1, void* jarg2, float jarg3, void* jarg4, float jarg5, unsigned int jarg6, void* jarg7, unsigned int jarg8, unsigned int jarg9, void* jarg10, void* jarg11, unsigned int jarg12, unsigned int jarg13, int jarg14) {
+  try { return created<IParticleCylinderEmitter>(((IParticleSystemSceneNode*)jarg1)->createCylinderEmitter(Ref<vector3df >(jarg2, "center"), jarg3, Ref<vector3df >(jarg4, "normal"), jarg5, (jarg6 != 0), Ref<vector3df >(jarg7, "direction"), jarg8, jarg9, Ref<SColor >(jarg10, "minStartColor"), Ref<SColor >(jarg11, "maxStartColor"), jarg12, jarg13, jarg14)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createCylinderEmitter__SWIG_3(void* jarg1, void* jarg2, float jarg3, void* jarg4, float jarg5, unsigned int jarg6, void* jarg7, unsigned int jarg8, unsigned int jarg9, void* jarg10, void* jarg11, unsigned int jarg12, unsigned int jarg13) {
+  try { return created<IParticleCylinderEmitter>(((IParticleSystemSceneNode*)jarg1)->createCylinderEmitter(Ref<vector3df >(jarg2, "center"), jarg3, Ref<vector3df >(jarg4, "normal"), jarg5, (jarg6 != 0), Ref<vector3df >(jarg7, "direction"), jarg8, jarg9, Ref<SColor >(jarg10, "minStartColor"), Ref<SColor >(jarg11, "maxStartColor"), jarg12, jarg13)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createCylinderEmitter__SWIG_4(void* jarg1, void* jarg2, float jarg3, void* jarg4, float jarg5, unsigned int jarg6, void* jarg7, unsigned int jarg8, unsigned int jarg9, void* jarg10, void* jarg11, unsigned int jarg12) {
+  try { return created<IParticleCylinderEmitter>(((IParticleSystemSceneNode*)jarg1)->createCylinderEmitter(Ref<vector3df >(jarg2, "center"), jarg3, Ref<vector3df >(jarg4, "normal"), jarg5, (jarg6 != 0), Ref<vector3df >(jarg7, "direction"), jarg8, jarg9, Ref<SColor >(jarg10, "minStartColor"), Ref<SColor >(jarg11, "maxStartColor"), jarg12)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createCylinderEmitter__SWIG_5(void* jarg1, void* jarg2, float jarg3, void* jarg4, float jarg5, unsigned int jarg6, void* jarg7, unsigned int jarg8, unsigned int jarg9, void* jarg10, void* jarg11) {
+  try { return created<IParticleCylinderEmitter>(((IParticleSystemSceneNode*)jarg1)->createCylinderEmitter(Ref<vector3df >(jarg2, "center"), jarg3, Ref<vector3df >(jarg4, "normal"), jarg5, (jarg6 != 0), Ref<vector3df >(jarg7, "direction"), jarg8, jarg9, Ref<SColor >(jarg10, "minStartColor"), Ref<SColor >(jarg11, "maxStartColor"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createCylinderEmitter__SWIG_6(void* jarg1, void* jarg2, float jarg3, void* jarg4, float jarg5, unsigned int jarg6, void* jarg7, unsigned int jarg8, unsigned int jarg9, void* jarg10) {
+  try { return created<IParticleCylinderEmitter>(((IParticleSystemSceneNode*)jarg1)->createCylinderEmitter(Ref<vector3df >(jarg2, "center"), jarg3, Ref<vector3df >(jarg4, "normal"), jarg5, (jarg6 != 0), Ref<vector3df >(jarg7, "direction"), jarg8, jarg9, Ref<SColor >(jarg10, "minStartColor"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createCylinderEmitter__SWIG_7(void* jarg1, void* jarg2, float jarg3, void* jarg4, float jarg5, unsigned int jarg6, void* jarg7, unsigned int jarg8, unsigned int jarg9) {
+  try { return created<IParticleCylinderEmitter>(((IParticleSystemSceneNode*)jarg1)->createCylinderEmitter(Ref<vector3df >(jarg2, "center"), jarg3, Ref<vector3df >(jarg4, "normal"), jarg5, (jarg6 != 0), Ref<vector3df >(jarg7, "direction"), jarg8, jarg9)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createCylinderEmitter__SWIG_8(void* jarg1, void* jarg2, float jarg3, void* jarg4, float jarg5, unsigned int jarg6, void* jarg7, unsigned int jarg8) {
+  try { return created<IParticleCylinderEmitter>(((IParticleSystemSceneNode*)jarg1)->createCylinderEmitter(Ref<vector3df >(jarg2, "center"), jarg3, Ref<vector3df >(jarg4, "normal"), jarg5, (jarg6 != 0), Ref<vector3df >(jarg7, "direction"), jarg8)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createCylinderEmitter__SWIG_9(void* jarg1, void* jarg2, float jarg3, void* jarg4, float jarg5, unsigned int jarg6, void* jarg7) {
+  try { return created<IParticleCylinderEmitter>(((IParticleSystemSceneNode*)jarg1)->createCylinderEmitter(Ref<vector3df >(jarg2, "center"), jarg3, Ref<vector3df >(jarg4, "normal"), jarg5, (jarg6 != 0), Ref<vector3df >(jarg7, "direction"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createFadeOutParticleAffector__SWIG_0(void* jarg1, void* jarg2, unsigned int jarg3) {
+  try { return created<IParticleFadeOutAffector>(((IParticleSystemSceneNode*)jarg1)->createFadeOutParticleAffector(Ref<SColor >(jarg2, "targetColor"), jarg3)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createFadeOutParticleAffector__SWIG_1(void* jarg1, void* jarg2) {
+  try { return created<IParticleFadeOutAffector>(((IParticleSystemSceneNode*)jarg1)->createFadeOutParticleAffector(Ref<SColor >(jarg2, "targetColor"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createFadeOutParticleAffector__SWIG_2(void* jarg1) {
+  try { return created<IParticleFadeOutAffector>(((IParticleSystemSceneNode*)jarg1)->createFadeOutParticleAffector()); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createGravityAffector__SWIG_0(void* jarg1, void* jarg2, unsigned int jarg3) {
+  try { return created<IParticleGravityAffector>(((IParticleSystemSceneNode*)jarg1)->createGravityAffector(Ref<vector3df >(jarg2, "gravity"), jarg3)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createGravityAffector__SWIG_1(void* jarg1, void* jarg2) {
+  try { return created<IParticleGravityAffector>(((IParticleSystemSceneNode*)jarg1)->createGravityAffector(Ref<vector3df >(jarg2, "gravity"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createGravityAffector__SWIG_2(void* jarg1) {
+  try { return created<IParticleGravityAffector>(((IParticleSystemSceneNode*)jarg1)->createGravityAffector()); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createMeshEmitter__SWIG_0(void* jarg1, void* jarg2, unsigned int jarg3, void* jarg4, float jarg5, int jarg6, unsigned int jarg7, unsigned int jarg8, unsigned int jarg9, void* jarg10, void* jarg11, unsigned int jarg12, unsigned int jarg13, int jarg14, void* jarg15, void* jarg16) {
+  try { return created<IParticleMeshEmitter>(((IParticleSystemSceneNode*)jarg1)->createMeshEmitter(Ref<IMesh >(jarg2, "mesh"), (jarg3 != 0), Ref<vector3df >(jarg4, "direction"), jarg5, jarg6, (jarg7 != 0), jarg8, jarg9, Ref<SColor >(jarg10, "minStartColor"), Ref<SColor >(jarg11, "maxStartColor"), jarg12, jarg13, jarg14, Ref<dimension2df >(jarg15, "minStartSize"), Ref<dimension2df >(jarg16, "maxStartSize"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createMeshEmitter__SWIG_1(void* jarg1, void* jarg2, unsigned int jarg3, void* jarg4, float jarg5, int jarg6, unsigned int jarg7, unsigned int jarg8, unsigned int jarg9, void* jarg10, void* jarg11, unsigned int jarg12, unsigned int jarg13, int jarg14, void* jarg15) {
+  try { return created<IParticleMeshEmitter>(((IParticleSystemSceneNode*)jarg1)->createMeshEmitter(Ref<IMesh >(jarg2, "mesh"), (jarg3 != 0), Ref<vector3df >(jarg4, "direction"), jarg5, jarg6, (jarg7 != 0), jarg8, jarg9, Ref<SColor >(jarg10, "minStartColor"), Ref<SColor >(jarg11, "maxStartColor"), jarg12, jarg13, jarg14, Ref<dimension2df >(jarg15, "minStartSize"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createMeshEmitter__SWIG_10(void* jarg1, void* jarg2, unsigned int jarg3, void* jarg4, float jarg5, int jarg6) {
+  try { return created<IParticleMeshEmitter>(((IParticleSystemSceneNode*)jarg1)->createMeshEmitter(Ref<IMesh >(jarg2, "mesh"), (jarg3 != 0), Ref<vector3df >(jarg4, "direction"), jarg5, jarg6)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createMeshEmitter__SWIG_11(void* jarg1, void* jarg2, unsigned int jarg3, void* jarg4, float jarg5) {
+  try { return created<IParticleMeshEmitter>(((IParticleSystemSceneNode*)jarg1)->createMeshEmitter(Ref<IMesh >(jarg2, "mesh"), (jarg3 != 0), Ref<vector3df >(jarg4, "direction"), jarg5)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createMeshEmitter__SWIG_12(void* jarg1, void* jarg2, unsigned int jarg3, void* jarg4) {
+  try { return created<IParticleMeshEmitter>(((IParticleSystemSceneNode*)jarg1)->createMeshEmitter(Ref<IMesh >(jarg2, "mesh"), (jarg3 != 0), Ref<vector3df >(jarg4, "direction"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createMeshEmitter__SWIG_13(void* jarg1, void* jarg2, unsigned int jarg3) {
+  try { return created<IParticleMeshEmitter>(((IParticleSystemSceneNode*)jarg1)->createMeshEmitter(Ref<IMesh >(jarg2, "mesh"), (jarg3 != 0))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createMeshEmitter__SWIG_14(void* jarg1, void* jarg2) {
+  try { return created<IParticleMeshEmitter>(((IParticleSystemSceneNode*)jarg1)->createMeshEmitter(Ref<IMesh >(jarg2, "mesh"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createMeshEmitter__SWIG_2(void* jarg1, void* jarg2, unsigned int jarg3, void* jarg4, float jarg5, int jarg6, unsigned int jarg7, unsigned int jarg8, unsigned int jarg9, void* jarg10, void* jarg11, unsigned int jarg12, unsigned int jarg13, int jarg14) {
+  try { return created<IParticleMeshEmitter>(((IParticleSystemSceneNode*)jarg1)->createMeshEmitter(Ref<IMesh >(jarg2, "mesh"), (jarg3 != 0), Ref<vector3df >(jarg4, "direction"), jarg5, jarg6, (jarg7 != 0), jarg8, jarg9, Ref<SColor >(jarg10, "minStartColor"), Ref<SColor >(jarg11, "maxStartColor"), jarg12, jarg13, jarg14)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createMeshEmitter__SWIG_3(void* jarg1, void* jarg2, unsigned int jarg3, void* jarg4, float jarg5, int jarg6, unsigned int jarg7, unsigned int jarg8, unsigned int jarg9, void* jarg10, void* jarg11, unsigned int jarg12, unsigned int jarg13) {
+  try { return created<IParticleMeshEmitter>(((IParticleSystemSceneNode*)jarg1)->createMeshEmitter(Ref<IMesh >(jarg2, "mesh"), (jarg3 != 0), Ref<vector3df >(jarg4, "direction"), jarg5, jarg6, (jarg7 != 0), jarg8, jarg9, Ref<SColor >(jarg10, "minStartColor"), Ref<SColor >(jarg11, "maxStartColor"), jarg12, jarg13)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createMeshEmitter__SWIG_4(void* jarg1, void* jarg2, unsigned int jarg3, void* jarg4, float jarg5, int jarg6, unsigned int jarg7, unsigned int jarg8, unsigned int jarg9, void* jarg10, void* jarg11, unsigned int jarg12) {
+  try { return created<IParticleMeshEmitter>(((IParticleSystemSceneNode*)jarg1)->createMeshEmitter(Ref<IMesh >(jarg2, "mesh"), (jarg3 != 0), Ref<vector3df >(jarg4, "direction"), jarg5, jarg6, (jarg7 != 0), jarg8, jarg9, Ref<SColor >(jarg10, "minStartColor"), Ref<SColor >(jarg11, "maxStartColor"), jarg12)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createMeshEmitter__SWIG_5(void* jarg1, void* jarg2, unsigned int jarg3, void* jarg4, float jarg5, int jarg6, unsigned int jarg7, unsigned int jarg8, unsigned int jarg9, void* jarg10, void* jarg11) {
+  try { return created<IParticleMeshEmitter>(((IParticleSystemSceneNode*)jarg1)->createMeshEmitter(Ref<IMesh >(jarg2, "mesh"), (jarg3 != 0), Ref<vector3df >(jarg4, "direction"), jarg5, jarg6, (jarg7 != 0), jarg8, jarg9, Ref<SColor >(jarg10, "minStartColor"), Ref<SColor >(jarg11, "maxStartColor"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createMeshEmitter__SWIG_6(void* jarg1, void* jarg2, unsigned int jarg3, void* jarg4, float jarg5, int jarg6, unsigned int jarg7, unsigned int jarg8, unsigned int jarg9, void* jarg10) {
+  try { return created<IParticleMeshEmitter>(((IParticleSystemSceneNode*)jarg1)->createMeshEmitter(Ref<IMesh >(jarg2, "mesh"), (jarg3 != 0), Ref<vector3df >(jarg4, "direction"), jarg5, jarg6, (jarg7 != 0), jarg8, jarg9, Ref<SColor >(jarg10, "minStartColor"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createMeshEmitter__SWIG_7(void* jarg1, void* jarg2, unsigned int jarg3, void* jarg4, float jarg5, int jarg6, unsigned int jarg7, unsigned int jarg8, unsigned int jarg9) {
+  try { return created<IParticleMeshEmitter>(((IParticleSystemSceneNode*)jarg1)->createMeshEmitter(Ref<IMesh >(jarg2, "mesh"), (jarg3 != 0), Ref<vector3df >(jarg4, "direction"), jarg5, jarg6, (jarg7 != 0), jarg8, jarg9)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createMeshEmitter__SWIG_8(void* jarg1, void* jarg2, unsigned int jarg3, void* jarg4, float jarg5, int jarg6, unsigned int jarg7, unsigned int jarg8) {
+  try { return created<IParticleMeshEmitter>(((IParticleSystemSceneNode*)jarg1)->createMeshEmitter(Ref<IMesh >(jarg2, "mesh"), (jarg3 != 0), Ref<vector3df >(jarg4, "direction"), jarg5, jarg6, (jarg7 != 0), jarg8)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createMeshEmitter__SWIG_9(void* jarg1, void* jarg2, unsigned int jarg3, void* jarg4, float jarg5, int jarg6, unsigned int jarg7) {
+  try { return created<IParticleMeshEmitter>(((IParticleSystemSceneNode*)jarg1)->createMeshEmitter(Ref<IMesh >(jarg2, "mesh"), (jarg3 != 0), Ref<vector3df >(jarg4, "direction"), jarg5, jarg6, (jarg7 != 0))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createPointEmitter__SWIG_0(void* jarg1, void* jarg2, unsigned int jarg3, unsigned int jarg4, void* jarg5, void* jarg6, unsigned int jarg7, unsigned int jarg8, int jarg9, void* jarg10, void* jarg11) {
+  try { return created<IParticleEmitter>(((IParticleSystemSceneNode*)jarg1)->createPointEmitter(Ref<vector3df >(jarg2, "direction"), jarg3, jarg4, Ref<SColor >(jarg5, "minStartColor"), Ref<SColor >(jarg6, "maxStartColor"), jarg7, jarg8, jarg9, Ref<dimension2df >(jarg10, "minStartSize"), Ref<dimension2df >(jarg11, "maxStartSize"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createPointEmitter__SWIG_1(void* jarg1, void* jarg2, unsigned int jarg3, unsigned int jarg4, void* jarg5, void* jarg6, unsigned int jarg7, unsigned int jarg8, int jarg9, void* jarg10) {
+  try { return created<IParticleEmitter>(((IParticleSystemSceneNode*)jarg1)->createPointEmitter(Ref<vector3df >(jarg2, "direction"), jarg3, jarg4, Ref<SColor >(jarg5, "minStartColor"), Ref<SColor >(jarg6, "maxStartColor"), jarg7, jarg8, jarg9, Ref<dimension2df >(jarg10, "minStartSize"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createPointEmitter__SWIG_10(void* jarg1) {
+  try { return created<IParticleEmitter>(((IParticleSystemSceneNode*)jarg1)->createPointEmitter()); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createPointEmitter__SWIG_2(void* jarg1, void* jarg2, unsigned int jarg3, unsigned int jarg4, void* jarg5, void* jarg6, unsigned int jarg7, unsigned int jarg8, int jarg9) {
+  try { return created<IParticleEmitter>(((IParticleSystemSceneNode*)jarg1)->createPointEmitter(Ref<vector3df >(jarg2, "direction"), jarg3, jarg4, Ref<SColor >(jarg5, "minStartColor"), Ref<SColor >(jarg6, "maxStartColor"), jarg7, jarg8, jarg9)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createPointEmitter__SWIG_3(void* jarg1, void* jarg2, unsigned int jarg3, unsigned int jarg4, void* jarg5, void* jarg6, unsigned int jarg7, unsigned int jarg8) {
+  try { return created<IParticleEmitter>(((IParticleSystemSceneNode*)jarg1)->createPointEmitter(Ref<vector3df >(jarg2, "direction"), jarg3, jarg4, Ref<SColor >(jarg5, "minStartColor"), Ref<SColor >(jarg6, "maxStartColor"), jarg7, jarg8)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createPointEmitter__SWIG_4(void* jarg1, void* jarg2, unsigned int jarg3, unsigned int jarg4, void* jarg5, void* jarg6, unsigned int jarg7) {
+  try { return created<IParticleEmitter>(((IParticleSystemSceneNode*)jarg1)->createPointEmitter(Ref<vector3df >(jarg2, "direction"), jarg3, jarg4, Ref<SColor >(jarg5, "minStartColor"), Ref<SColor >(jarg6, "maxStartColor"), jarg7)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createPointEmitter__SWIG_5(void* jarg1, void* jarg2, unsigned int jarg3, unsigned int jarg4, void* jarg5, void* jarg6) {
+  try { return created<IParticleEmitter>(((IParticleSystemSceneNode*)jarg1)->createPointEmitter(Ref<vector3df >(jarg2, "direction"), jarg3, jarg4, Ref<SColor >(jarg5, "minStartColor"), Ref<SColor >(jarg6, "maxStartColor"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createPointEmitter__SWIG_6(void* jarg1, void* jarg2, unsigned int jarg3, unsigned int jarg4, void* jarg5) {
+  try { return created<IParticleEmitter>(((IParticleSystemSceneNode*)jarg1)->createPointEmitter(Ref<vector3df >(jarg2, "direction"), jarg3, jarg4, Ref<SColor >(jarg5, "minStartColor"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createPointEmitter__SWIG_7(void* jarg1, void* jarg2, unsigned int jarg3, unsigned int jarg4) {
+  try { return created<IParticleEmitter>(((IParticleSystemSceneNode*)jarg1)->createPointEmitter(Ref<vector3df >(jarg2, "direction"), jarg3, jarg4)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createPointEmitter__SWIG_8(void* jarg1, void* jarg2, unsigned int jarg3) {
+  try { return created<IParticleEmitter>(((IParticleSystemSceneNode*)jarg1)->createPointEmitter(Ref<vector3df >(jarg2, "direction"), jarg3)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createPointEmitter__SWIG_9(void* jarg1, void* jarg2) {
+  try { return created<IParticleEmitter>(((IParticleSystemSceneNode*)jarg1)->createPointEmitter(Ref<vector3df >(jarg2, "direction"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createRingEmitter__SWIG_0(void* jarg1, void* jarg2, float jarg3, float jarg4, void* jarg5, unsigned int jarg6, unsigned int jarg7, void* jarg8, void* jarg9, unsigned int jarg10, unsigned int jarg11, int jarg12, void* jarg13, void* jarg14) {
+  try { return created<IParticleRingEmitter>(((IParticleSystemSceneNode*)jarg1)->createRingEmitter(Ref<vector3df >(jarg2, "center"), jarg3, jarg4, Ref<vector3df >(jarg5, "direction"), jarg6, jarg7, Ref<SColor >(jarg8, "minStartColor"), Ref<SColor >(jarg9, "maxStartColor"), jarg10, jarg11, jarg12, Ref<dimension2df >(jarg13, "minStartSize"), Ref<dimension2df >(jarg14, "maxStartSize"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createRingEmitter__SWIG_1(void* jarg1, void* jarg2, float jarg3, float jarg4, void* jarg5, unsigned int jarg6, unsigned int jarg7, void* jarg8, void* jarg9, unsigned int jarg10, unsigned int jarg11, int jarg12, void* jarg13) {
+  try { return created<IParticleRingEmitter>(((IParticleSystemSceneNode*)jarg1)->createRingEmitter(Ref<vector3df >(jarg2, "center"), jarg3, jarg4, Ref<vector3df >(jarg5, "direction"), jarg6, jarg7, Ref<SColor >(jarg8, "minStartColor"), Ref<SColor >(jarg9, "maxStartColor"), jarg10, jarg11, jarg12, Ref<dimension2df >(jarg13, "minStartSize"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createRingEmitter__SWIG_10(void* jarg1, void* jarg2, float jarg3, float jarg4) {
+  try { return created<IParticleRingEmitter>(((IParticleSystemSceneNode*)jarg1)->createRingEmitter(Ref<vector3df >(jarg2, "center"), jarg3, jarg4)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createRingEmitter__SWIG_2(void* jarg1, void* jarg2, float jarg3, float jarg4, void* jarg5, unsigned int jarg6, unsigned int jarg7, void* jarg8, void* jarg9, unsigned int jarg10, unsigned int jarg11, int jarg12) {
+  try { return created<IParticleRingEmitter>(((IParticleSystemSceneNode*)jarg1)->createRingEmitter(Ref<vector3df >(jarg2, "center"), jarg3, jarg4, Ref<vector3df >(jarg5, "direction"), jarg6, jarg7, Ref<SColor >(jarg8, "minStartColor"), Ref<SColor >(jarg9, "maxStartColor"), jarg10, jarg11, jarg12)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createRingEmitter__SWIG_3(void* jarg1, void* jarg2, float jarg3, float jarg4, void* jarg5, unsigned int jarg6, unsigned int jarg7, void* jarg8, void* jarg9, unsigned int jarg10, unsigned int jarg11) {
+  try { return created<IParticleRingEmitter>(((IParticleSystemSceneNode*)jarg1)->createRingEmitter(Ref<vector3df >(jarg2, "center"), jarg3, jarg4, Ref<vector3df >(jarg5, "direction"), jarg6, jarg7, Ref<SColor >(jarg8, "minStartColor"), Ref<SColor >(jarg9, "maxStartColor"), jarg10, jarg11)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createRingEmitter__SWIG_4(void* jarg1, void* jarg2, float jarg3, float jarg4, void* jarg5, unsigned int jarg6, unsigned int jarg7, void* jarg8, void* jarg9, unsigned int jarg10) {
+  try { return created<IParticleRingEmitter>(((IParticleSystemSceneNode*)jarg1)->createRingEmitter(Ref<vector3df >(jarg2, "center"), jarg3, jarg4, Ref<vector3df >(jarg5, "direction"), jarg6, jarg7, Ref<SColor >(jarg8, "minStartColor"), Ref<SColor >(jarg9, "maxStartColor"), jarg10)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createRingEmitter__SWIG_5(void* jarg1, void* jarg2, float jarg3, float jarg4, void* jarg5, unsigned int jarg6, unsigned int jarg7, void* jarg8, void* jarg9) {
+  try { return created<IParticleRingEmitter>(((IParticleSystemSceneNode*)jarg1)->createRingEmitter(Ref<vector3df >(jarg2, "center"), jarg3, jarg4, Ref<vector3df >(jarg5, "direction"), jarg6, jarg7, Ref<SColor >(jarg8, "minStartColor"), Ref<SColor >(jarg9, "maxStartColor"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createRingEmitter__SWIG_6(void* jarg1, void* jarg2, float jarg3, float jarg4, void* jarg5, unsigned int jarg6, unsigned int jarg7, void* jarg8) {
+  try { return created<IParticleRingEmitter>(((IParticleSystemSceneNode*)jarg1)->createRingEmitter(Ref<vector3df >(jarg2, "center"), jarg3, jarg4, Ref<vector3df >(jarg5, "direction"), jarg6, jarg7, Ref<SColor >(jarg8, "minStartColor"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createRingEmitter__SWIG_7(void* jarg1, void* jarg2, float jarg3, float jarg4, void* jarg5, unsigned int jarg6, unsigned int jarg7) {
+  try { return created<IParticleRingEmitter>(((IParticleSystemSceneNode*)jarg1)->createRingEmitter(Ref<vector3df >(jarg2, "center"), jarg3, jarg4, Ref<vector3df >(jarg5, "direction"), jarg6, jarg7)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createRingEmitter__SWIG_8(void* jarg1, void* jarg2, float jarg3, float jarg4, void* jarg5, unsigned int jarg6) {
+  try { return created<IParticleRingEmitter>(((IParticleSystemSceneNode*)jarg1)->createRingEmitter(Ref<vector3df >(jarg2, "center"), jarg3, jarg4, Ref<vector3df >(jarg5, "direction"), jarg6)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createRingEmitter__SWIG_9(void* jarg1, void* jarg2, float jarg3, float jarg4, void* jarg5) {
+  try { return created<IParticleRingEmitter>(((IParticleSystemSceneNode*)jarg1)->createRingEmitter(Ref<vector3df >(jarg2, "center"), jarg3, jarg4, Ref<vector3df >(jarg5, "direction"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createRotationAffector__SWIG_0(void* jarg1, void* jarg2, void* jarg3) {
+  try { return created<IParticleRotationAffector>(((IParticleSystemSceneNode*)jarg1)->createRotationAffector(Ref<vector3df >(jarg2, "speed"), Ref<vector3df >(jarg3, "pivotPoint"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createRotationAffector__SWIG_1(void* jarg1, void* jarg2) {
+  try { return created<IParticleRotationAffector>(((IParticleSystemSceneNode*)jarg1)->createRotationAffector(Ref<vector3df >(jarg2, "speed"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createRotationAffector__SWIG_2(void* jarg1) {
+  try { return created<IParticleRotationAffector>(((IParticleSystemSceneNode*)jarg1)->createRotationAffector()); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createScaleParticleAffector__SWIG_0(void* jarg1, void* jarg2) {
+  try { return created<IParticleAffector>(((IParticleSystemSceneNode*)jarg1)->createScaleParticleAffector(Ref<dimension2df >(jarg2, "scaleTo"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createScaleParticleAffector__SWIG_1(void* jarg1) {
+  try { return created<IParticleAffector>(((IParticleSystemSceneNode*)jarg1)->createScaleParticleAffector()); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createSphereEmitter__SWIG_0(void* jarg1, void* jarg2, float jarg3, void* jarg4, unsigned int jarg5, unsigned int jarg6, void* jarg7, void* jarg8, unsigned int jarg9, unsigned int jarg10, int jarg11, void* jarg12, void* jarg13) {
+  try { return created<IParticleSphereEmitter>(((IParticleSystemSceneNode*)jarg1)->createSphereEmitter(Ref<vector3df >(jarg2, "center"), jarg3, Ref<vector3df >(jarg4, "direction"), jarg5, jarg6, Ref<SColor >(jarg7, "minStartColor"), Ref<SColor >(jarg8, "maxStartColor"), jarg9, jarg10, jarg11, Ref<dimension2df >(jarg12, "minStartSize"), Ref<dimension2df >(jarg13, "maxStartSize"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createSphereEmitter__SWIG_1(void* jarg1, void* jarg2, float jarg3, void* jarg4, unsigned int jarg5, unsigned int jarg6, void* jarg7, void* jarg8, unsigned int jarg9, unsigned int jarg10, int jarg11, void* jarg12) {
+  try { return created<IParticleSphereEmitter>(((IParticleSystemSceneNode*)jarg1)->createSphereEmitter(Ref<vector3df >(jarg2, "center"), jarg3, Ref<vector3df >(jarg4, "direction"), jarg5, jarg6, Ref<SColor >(jarg7, "minStartColor"), Ref<SColor >(jarg8, "maxStartColor"), jarg9, jarg10, jarg11, Ref<dimension2df >(jarg12, "minStartSize"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createSphereEmitter__SWIG_10(void* jarg1, void* jarg2, float jarg3) {
+  try { return created<IParticleSphereEmitter>(((IParticleSystemSceneNode*)jarg1)->createSphereEmitter(Ref<vector3df >(jarg2, "center"), jarg3)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createSphereEmitter__SWIG_2(void* jarg1, void* jarg2, float jarg3, void* jarg4, unsigned int jarg5, unsigned int jarg6, void* jarg7, void* jarg8, unsigned int jarg9, unsigned int jarg10, int jarg11) {
+  try { return created<IParticleSphereEmitter>(((IParticleSystemSceneNode*)jarg1)->createSphereEmitter(Ref<vector3df >(jarg2, "center"), jarg3, Ref<vector3df >(jarg4, "direction"), jarg5, jarg6, Ref<SColor >(jarg7, "minStartColor"), Ref<SColor >(jarg8, "maxStartColor"), jarg9, jarg10, jarg11)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createSphereEmitter__SWIG_3(void* jarg1, void* jarg2, float jarg3, void* jarg4, unsigned int jarg5, unsigned int jarg6, void* jarg7, void* jarg8, unsigned int jarg9, unsigned int jarg10) {
+  try { return created<IParticleSphereEmitter>(((IParticleSystemSceneNode*)jarg1)->createSphereEmitter(Ref<vector3df >(jarg2, "center"), jarg3, Ref<vector3df >(jarg4, "direction"), jarg5, jarg6, Ref<SColor >(jarg7, "minStartColor"), Ref<SColor >(jarg8, "maxStartColor"), jarg9, jarg10)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createSphereEmitter__SWIG_4(void* jarg1, void* jarg2, float jarg3, void* jarg4, unsigned int jarg5, unsigned int jarg6, void* jarg7, void* jarg8, unsigned int jarg9) {
+  try { return created<IParticleSphereEmitter>(((IParticleSystemSceneNode*)jarg1)->createSphereEmitter(Ref<vector3df >(jarg2, "center"), jarg3, Ref<vector3df >(jarg4, "direction"), jarg5, jarg6, Ref<SColor >(jarg7, "minStartColor"), Ref<SColor >(jarg8, "maxStartColor"), jarg9)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createSphereEmitter__SWIG_5(void* jarg1, void* jarg2, float jarg3, void* jarg4, unsigned int jarg5, unsigned int jarg6, void* jarg7, void* jarg8) {
+  try { return created<IParticleSphereEmitter>(((IParticleSystemSceneNode*)jarg1)->createSphereEmitter(Ref<vector3df >(jarg2, "center"), jarg3, Ref<vector3df >(jarg4, "direction"), jarg5, jarg6, Ref<SColor >(jarg7, "minStartColor"), Ref<SColor >(jarg8, "maxStartColor"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createSphereEmitter__SWIG_6(void* jarg1, void* jarg2, float jarg3, void* jarg4, unsigned int jarg5, unsigned int jarg6, void* jarg7) {
+  try { return created<IParticleSphereEmitter>(((IParticleSystemSceneNode*)jarg1)->createSphereEmitter(Ref<vector3df >(jarg2, "center"), jarg3, Ref<vector3df >(jarg4, "direction"), jarg5, jarg6, Ref<SColor >(jarg7, "minStartColor"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createSphereEmitter__SWIG_7(void* jarg1, void* jarg2, float jarg3, void* jarg4, unsigned int jarg5, unsigned int jarg6) {
+  try { return created<IParticleSphereEmitter>(((IParticleSystemSceneNode*)jarg1)->createSphereEmitter(Ref<vector3df >(jarg2, "center"), jarg3, Ref<vector3df >(jarg4, "direction"), jarg5, jarg6)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createSphereEmitter__SWIG_8(void* jarg1, void* jarg2, float jarg3, void* jarg4, unsigned int jarg5) {
+  try { return created<IParticleSphereEmitter>(((IParticleSystemSceneNode*)jarg1)->createSphereEmitter(Ref<vector3df >(jarg2, "center"), jarg3, Ref<vector3df >(jarg4, "direction"), jarg5)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_createSphereEmitter__SWIG_9(void* jarg1, void* jarg2, float jarg3, void* jarg4) {
+  try { return created<IParticleSphereEmitter>(((IParticleSystemSceneNode*)jarg1)->createSphereEmitter(Ref<vector3df >(jarg2, "center"), jarg3, Ref<vector3df >(jarg4, "direction"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+// ISceneManager
+
+SWIGEXPORT void* CSharp_ISceneManager_createCollisionResponseAnimator__SWIG_0(void* jarg1, void* jarg2, void* jarg3, void* jarg4, void* jarg5, void* jarg6, float jarg7) {
+  try { return created<ISceneNodeAnimatorCollisionResponse>(((ISceneManager*)jarg1)->createCollisionResponseAnimator(Ref<ITriangleSelector >(jarg2, "world"), Ref<ISceneNode >(jarg3, "sceneNode"), Ref<vector3df >(jarg4, "ellipsoidRadius"), Ref<vector3df >(jarg5, "gravityPerSecond"), Ref<vector3df >(jarg6, "ellipsoidTranslation"), jarg7)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createCollisionResponseAnimator__SWIG_1(void* jarg1, void* jarg2, void* jarg3, void* jarg4, void* jarg5, void* jarg6) {
+  try { return created<ISceneNodeAnimatorCollisionResponse>(((ISceneManager*)jarg1)->createCollisionResponseAnimator(Ref<ITriangleSelector >(jarg2, "world"), Ref<ISceneNode >(jarg3, "sceneNode"), Ref<vector3df >(jarg4, "ellipsoidRadius"), Ref<vector3df >(jarg5, "gravityPerSecond"), Ref<vector3df >(jarg6, "ellipsoidTranslation"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createCollisionResponseAnimator__SWIG_2(void* jarg1, void* jarg2, void* jarg3, void* jarg4, void* jarg5) {
+  try { return created<ISceneNodeAnimatorCollisionResponse>(((ISceneManager*)jarg1)->createCollisionResponseAnimator(Ref<ITriangleSelector >(jarg2, "world"), Ref<ISceneNode >(jarg3, "sceneNode"), Ref<vector3df >(jarg4, "ellipsoidRadius"), Ref<vector3df >(jarg5, "gravityPerSecond"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createCollisionResponseAnimator__SWIG_3(void* jarg1, void* jarg2, void* jarg3, void* jarg4) {
+  try { return created<ISceneNodeAnimatorCollisionResponse>(((ISceneManager*)jarg1)->createCollisionResponseAnimator(Ref<ITriangleSelector >(jarg2, "world"), Ref<ISceneNode >(jarg3, "sceneNode"), Ref<vector3df >(jarg4, "ellipsoidRadius"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createCollisionResponseAnimator__SWIG_4(void* jarg1, void* jarg2, void* jarg3) {
+  try { return created<ISceneNodeAnimatorCollisionResponse>(((ISceneManager*)jarg1)->createCollisionResponseAnimator(Ref<ITriangleSelector >(jarg2, "world"), Ref<ISceneNode >(jarg3, "sceneNode"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createDeleteAnimator(void* jarg1, unsigned int jarg2) {
+  try { return created<ISceneNodeAnimator>(((ISceneManager*)jarg1)->createDeleteAnimator(jarg2)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createFlyCircleAnimator__SWIG_0(void* jarg1, void* jarg2, float jarg3, float jarg4, void* jarg5, float jarg6, float jarg7) {
+  try { return created<ISceneNodeAnimator>(((ISceneManager*)jarg1)->createFlyCircleAnimator(Ref<vector3df >(jarg2, "center"), jarg3, jarg4, Ref<vector3df >(jarg5, "direction"), jarg6, jarg7)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createFlyCircleAnimator__SWIG_1(void* jarg1, void* jarg2, float jarg3, float jarg4, void* jarg5, float jarg6) {
+  try { return created<ISceneNodeAnimator>(((ISceneManager*)jarg1)->createFlyCircleAnimator(Ref<vector3df >(jarg2, "center"), jarg3, jarg4, Ref<vector3df >(jarg5, "direction"), jarg6)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createFlyCircleAnimator__SWIG_2(void* jarg1, void* jarg2, float jarg3, float jarg4, void* jarg5) {
+  try { return created<ISceneNodeAnimator>(((ISceneManager*)jarg1)->createFlyCircleAnimator(Ref<vector3df >(jarg2, "center"), jarg3, jarg4, Ref<vector3df >(jarg5, "direction"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createFlyCircleAnimator__SWIG_3(void* jarg1, void* jarg2, float jarg3, float jarg4) {
+  try { return created<ISceneNodeAnimator>(((ISceneManager*)jarg1)->createFlyCircleAnimator(Ref<vector3df >(jarg2, "center"), jarg3, jarg4)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createFlyCircleAnimator__SWIG_4(void* jarg1, void* jarg2, float jarg3) {
+  try { return created<ISceneNodeAnimator>(((ISceneManager*)jarg1)->createFlyCircleAnimator(Ref<vector3df >(jarg2, "center"), jarg3)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createFlyCircleAnimator__SWIG_5(void* jarg1, void* jarg2) {
+  try { return created<ISceneNodeAnimator>(((ISceneManager*)jarg1)->createFlyCircleAnimator(Ref<vector3df >(jarg2, "center"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createFlyCircleAnimator__SWIG_6(void* jarg1) {
+  try { return created<ISceneNodeAnimator>(((ISceneManager*)jarg1)->createFlyCircleAnimator()); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createFlyStraightAnimator__SWIG_0(void* jarg1, void* jarg2, void* jarg3, unsigned int jarg4, unsigned int jarg5, unsigned int jarg6) {
+  try { return created<ISceneNodeAnimator>(((ISceneManager*)jarg1)->createFlyStraightAnimator(Ref<vector3df >(jarg2, "startPoint"), Ref<vector3df >(jarg3, "endPoint"), jarg4, (jarg5 != 0), (jarg6 != 0))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createFlyStraightAnimator__SWIG_1(void* jarg1, void* jarg2, void* jarg3, unsigned int jarg4, unsigned int jarg5) {
+  try { return created<ISceneNodeAnimator>(((ISceneManager*)jarg1)->createFlyStraightAnimator(Ref<vector3df >(jarg2, "startPoint"), Ref<vector3df >(jarg3, "endPoint"), jarg4, (jarg5 != 0))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createFlyStraightAnimator__SWIG_2(void* jarg1, void* jarg2, void* jarg3, unsigned int jarg4) {
+  try { return created<ISceneNodeAnimator>(((ISceneManager*)jarg1)->createFlyStraightAnimator(Ref<vector3df >(jarg2, "startPoint"), Ref<vector3df >(jarg3, "endPoint"), jarg4)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createFollowSplineAnimator__SWIG_0(void* jarg1, int jarg2, void* jarg3, float jarg4, float jarg5, unsigned int jarg6, unsigned int jarg7) {
+  try { return created<ISceneNodeAnimator>(((ISceneManager*)jarg1)->createFollowSplineAnimator(jarg2, Ref<array<vector3df> >(jarg3, "points"), jarg4, jarg5, (jarg6 != 0), (jarg7 != 0))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createFollowSplineAnimator__SWIG_1(void* jarg1, int jarg2, void* jarg3, float jarg4, float jarg5, unsigned int jarg6) {
+  try { return created<ISceneNodeAnimator>(((ISceneManager*)jarg1)->createFollowSplineAnimator(jarg2, Ref<array<vector3df> >(jarg3, "points"), jarg4, jarg5, (jarg6 != 0))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createFollowSplineAnimator__SWIG_2(void* jarg1, int jarg2, void* jarg3, float jarg4, float jarg5) {
+  try { return created<ISceneNodeAnimator>(((ISceneManager*)jarg1)->createFollowSplineAnimator(jarg2, Ref<array<vector3df> >(jarg3, "points"), jarg4, jarg5)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createFollowSplineAnimator__SWIG_3(void* jarg1, int jarg2, void* jarg3, float jarg4) {
+  try { return created<ISceneNodeAnimator>(((ISceneManager*)jarg1)->createFollowSplineAnimator(jarg2, Ref<array<vector3df> >(jarg3, "points"), jarg4)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createFollowSplineAnimator__SWIG_4(void* jarg1, int jarg2, void* jarg3) {
+  try { return created<ISceneNodeAnimator>(((ISceneManager*)jarg1)->createFollowSplineAnimator(jarg2, Ref<array<vector3df> >(jarg3, "points"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createMetaTriangleSelector(void* jarg1) {
+  try { return created<IMetaTriangleSelector>(((ISceneManager*)jarg1)->createMetaTriangleSelector()); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createOctreeTriangleSelector__SWIG_0(void* jarg1, void* jarg2, void* jarg3, int jarg4) {
+  try { return created<ITriangleSelector>(((ISceneManager*)jarg1)->createOctreeTriangleSelector(Ref<IMesh >(jarg2, "mesh"), Ref<ISceneNode >(jarg3, "node"), jarg4)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createOctreeTriangleSelector__SWIG_1(void* jarg1, void* jarg2, void* jarg3) {
+  try { return created<ITriangleSelector>(((ISceneManager*)jarg1)->createOctreeTriangleSelector(Ref<IMesh >(jarg2, "mesh"), Ref<ISceneNode >(jarg3, "node"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createRotationAnimator(void* jarg1, void* jarg2) {
+  try { return created<ISceneNodeAnimator>(((ISceneManager*)jarg1)->createRotationAnimator(Ref<vector3df >(jarg2, "rotationSpeed"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createTerrainTriangleSelector__SWIG_0(void* jarg1, void* jarg2, int jarg3) {
+  try { return created<ITriangleSelector>(((ISceneManager*)jarg1)->createTerrainTriangleSelector(Ref<ITerrainSceneNode >(jarg2, "node"), jarg3)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createTerrainTriangleSelector__SWIG_1(void* jarg1, void* jarg2) {
+  try { return created<ITriangleSelector>(((ISceneManager*)jarg1)->createTerrainTriangleSelector(Ref<ITerrainSceneNode >(jarg2, "node"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createTextureAnimator__SWIG_0(void* jarg1, void* jarg2, int jarg3, unsigned int jarg4) {
+  try { return created<ISceneNodeAnimator>(((ISceneManager*)jarg1)->createTextureAnimator(Ref<array<ITexture*> >(jarg2, "textures"), jarg3, (jarg4 != 0))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createTextureAnimator__SWIG_1(void* jarg1, void* jarg2, int jarg3) {
+  try { return created<ISceneNodeAnimator>(((ISceneManager*)jarg1)->createTextureAnimator(Ref<array<ITexture*> >(jarg2, "textures"), jarg3)); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createTriangleSelectorFromBoundingBox(void* jarg1, void* jarg2) {
+  try { return created<ITriangleSelector>(((ISceneManager*)jarg1)->createTriangleSelectorFromBoundingBox(Ref<ISceneNode >(jarg2, "node"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createTriangleSelector__SWIG_0(void* jarg1, void* jarg2, void* jarg3) {
+  try { return created<ITriangleSelector>(((ISceneManager*)jarg1)->createTriangleSelector(Ref<IMesh >(jarg2, "mesh"), Ref<ISceneNode >(jarg3, "node"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneManager_createTriangleSelector__SWIG_1(void* jarg1, void* jarg2) {
+  try { return created<ITriangleSelector>(((ISceneManager*)jarg1)->createTriangleSelector(Ref<IAnimatedMeshSceneNode >(jarg2, "node"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+// ISceneNodeAnimatorFactory
+
+SWIGEXPORT void* CSharp_ISceneNodeAnimatorFactory_createSceneNodeAnimator__SWIG_0(void* jarg1, int jarg2, void* jarg3) {
+  try { return created<ISceneNodeAnimator>(((ISceneNodeAnimatorFactory*)jarg1)->createSceneNodeAnimator(EnumArg{jarg2}, Ref<ISceneNode >(jarg3, "target"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneNodeAnimatorFactory_createSceneNodeAnimator__SWIG_1(void* jarg1, const char* jarg2, void* jarg3) {
+  try { return created<ISceneNodeAnimator>(((ISceneNodeAnimatorFactory*)jarg1)->createSceneNodeAnimator(Str(jarg2), Ref<ISceneNode >(jarg3, "target"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+// ISceneNodeAnimator
+
+SWIGEXPORT void* CSharp_ISceneNodeAnimator_createClone__SWIG_0(void* jarg1, void* jarg2, void* jarg3) {
+  try { return created<ISceneNodeAnimator>(((ISceneNodeAnimator*)jarg1)->createClone(Ref<ISceneNode >(jarg2, "node"), Ref<ISceneManager >(jarg3, "newManager"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+
+SWIGEXPORT void* CSharp_ISceneNodeAnimator_createClone__SWIG_1(void* jarg1, void* jarg2) {
+  try { return created<ISceneNodeAnimator>(((ISceneNodeAnimator*)jarg1)->createClone(Ref<ISceneNode >(jarg2, "node"))); } catch (NullArgument &e) { return pendNull(e); }
+}
+// ---------------------------------------------------------------------------------------------
+// cast: the binding's static downcasts, done by the engine object's dynamic type (null when the
+// object is not of that class).
+
+SWIGEXPORT void* CSharp_IAnimatedMeshMD2_cast__SWIG_0(void* jarg1) {
+  return downcast<IAnimatedMeshMD2>((IMesh*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IAnimatedMeshMD2_cast__SWIG_1(void* jarg1) {
+  return downcast<IAnimatedMeshMD2>((IAnimatedMesh*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IAnimatedMeshMD3_cast__SWIG_0(void* jarg1) {
+  return downcast<IAnimatedMeshMD3>((IMesh*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IAnimatedMeshMD3_cast__SWIG_1(void* jarg1) {
+  return downcast<IAnimatedMeshMD3>((IAnimatedMesh*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IAnimatedMeshSceneNode_cast(void* jarg1) {
+  return downcast<IAnimatedMeshSceneNode>((ISceneNode*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IGUIButton_cast(void* jarg1) {
+  return downcast<IGUIButton>((IGUIElement*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IGUICheckBox_cast(void* jarg1) {
+  return downcast<IGUICheckBox>((IGUIElement*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IGUIColorSelectDialog_cast(void* jarg1) {
+  return downcast<IGUIColorSelectDialog>((IGUIElement*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IGUIComboBox_cast(void* jarg1) {
+  return downcast<IGUIComboBox>((IGUIElement*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IGUIContextMenu_cast(void* jarg1) {
+  return downcast<IGUIContextMenu>((IGUIElement*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IGUIEditBox_cast(void* jarg1) {
+  return downcast<IGUIEditBox>((IGUIElement*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IGUIFileOpenDialog_cast(void* jarg1) {
+  return downcast<IGUIFileOpenDialog>((IGUIElement*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IGUIFontBitmap_cast(void* jarg1) {
+  return downcast<IGUIFontBitmap>((IGUIFont*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IGUIImage_cast(void* jarg1) {
+  return downcast<IGUIImage>((IGUIElement*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IGUIInOutFader_cast(void* jarg1) {
+  return downcast<IGUIInOutFader>((IGUIElement*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IGUIListBox_cast(void* jarg1) {
+  return downcast<IGUIListBox>((IGUIElement*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IGUIMeshViewer_cast(void* jarg1) {
+  return downcast<IGUIMeshViewer>((IGUIElement*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IGUIScrollBar_cast(void* jarg1) {
+  return downcast<IGUIScrollBar>((IGUIElement*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IGUISpinBox_cast(void* jarg1) {
+  return downcast<IGUISpinBox>((IGUIElement*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IGUIStaticText_cast(void* jarg1) {
+  return downcast<IGUIStaticText>((IGUIElement*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IGUITabControl_cast(void* jarg1) {
+  return downcast<IGUITabControl>((IGUIElement*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IGUITab_cast(void* jarg1) {
+  return downcast<IGUITab>((IGUIElement*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IGUITable_cast(void* jarg1) {
+  return downcast<IGUITable>((IGUIElement*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IGUIToolBar_cast(void* jarg1) {
+  return downcast<IGUIToolBar>((IGUIElement*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IGUIWindow_cast(void* jarg1) {
+  return downcast<IGUIWindow>((IGUIElement*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_ILightSceneNode_cast(void* jarg1) {
+  return downcast<ILightSceneNode>((ISceneNode*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IMeshSceneNode_cast(void* jarg1) {
+  return downcast<IMeshSceneNode>((ISceneNode*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IMetaTriangleSelector_cast(void* jarg1) {
+  return downcast<IMetaTriangleSelector>((ITriangleSelector*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IParticleAnimatedMeshSceneNodeEmitter_cast(void* jarg1) {
+  return downcast<IParticleAnimatedMeshSceneNodeEmitter>((IParticleEmitter*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IParticleAttractionAffector_cast(void* jarg1) {
+  return downcast<IParticleAttractionAffector>((IParticleAffector*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IParticleBoxEmitter_cast(void* jarg1) {
+  return downcast<IParticleBoxEmitter>((IParticleEmitter*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IParticleCylinderEmitter_cast(void* jarg1) {
+  return downcast<IParticleCylinderEmitter>((IParticleEmitter*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IParticleFadeOutAffector_cast(void* jarg1) {
+  return downcast<IParticleFadeOutAffector>((IParticleAffector*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IParticleGravityAffector_cast(void* jarg1) {
+  return downcast<IParticleGravityAffector>((IParticleAffector*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IParticleMeshEmitter_cast(void* jarg1) {
+  return downcast<IParticleMeshEmitter>((IParticleEmitter*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IParticleRingEmitter_cast(void* jarg1) {
+  return downcast<IParticleRingEmitter>((IParticleEmitter*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IParticleRotationAffector_cast(void* jarg1) {
+  return downcast<IParticleRotationAffector>((IParticleAffector*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IParticleSphereEmitter_cast(void* jarg1) {
+  return downcast<IParticleSphereEmitter>((IParticleEmitter*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IParticleSystemSceneNode_cast(void* jarg1) {
+  return downcast<IParticleSystemSceneNode>((ISceneNode*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IQ3LevelMesh_cast__SWIG_0(void* jarg1) {
+  return downcast<IQ3LevelMesh>((IMesh*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IQ3LevelMesh_cast__SWIG_1(void* jarg1) {
+  return downcast<IQ3LevelMesh>((IAnimatedMesh*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_ISceneNodeAnimatorCameraFPS_cast(void* jarg1) {
+  return downcast<ISceneNodeAnimatorCameraFPS>((ISceneNodeAnimator*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_ISceneNodeAnimatorCameraMaya_cast(void* jarg1) {
+  return downcast<ISceneNodeAnimatorCameraMaya>((ISceneNodeAnimator*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_ISceneNodeAnimatorCollisionResponse_cast(void* jarg1) {
+  return downcast<ISceneNodeAnimatorCollisionResponse>((ISceneNodeAnimator*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IShadowVolumeSceneNode_cast(void* jarg1) {
+  return downcast<IShadowVolumeSceneNode>((ISceneNode*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_ISkinnedMesh_cast__SWIG_0(void* jarg1) {
+  return downcast<ISkinnedMesh>((IMesh*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_ISkinnedMesh_cast__SWIG_1(void* jarg1) {
+  return downcast<ISkinnedMesh>((IAnimatedMesh*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_ITerrainSceneNode_cast(void* jarg1) {
+  return downcast<ITerrainSceneNode>((ISceneNode*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_ITextSceneNode_cast(void* jarg1) {
+  return downcast<ITextSceneNode>((ISceneNode*)jarg1);
+}
+
+SWIGEXPORT void* CSharp_IVolumeLightSceneNode_cast(void* jarg1) {
+  return downcast<IVolumeLightSceneNode>((ISceneNode*)jarg1);
+}
