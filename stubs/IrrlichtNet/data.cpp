@@ -549,9 +549,8 @@ SWIGEXPORT void CSharp_delete_SLogEvent(void* jarg1) {
   delete (MyLogEvent*)jarg1;
 }
 
-// ---- Skinned-mesh keys and weights: the engine's records, read and written in place. They belong
-// to their joint (the binding never makes one; its owning wrappers come from ISkinnedMesh.add*2 and
-// hold the mesh's record), so releasing a wrapper leaves the record to the mesh. ------------------
+// ---- Skinned-mesh keys and weights: the engine's records, read and written in place. The owning
+// wrappers (from ISkinnedMesh.add*2) hold copies of the mesh's records, freed with the wrapper. -----
 SWIGEXPORT float CSharp_SPositionKey_getFrame(void* jarg1) {
   return ((ISkinnedMesh::SPositionKey*)jarg1)->frame;
 }
@@ -970,9 +969,7 @@ SWIGEXPORT void CSharp_SJoint_setName(void* jarg1, const char* jarg2) {
   try { MyJoint((ISkinnedMesh::SJoint*)jarg1).setName(Str(jarg2)); } catch (NullArgument &e) { pendNull(e); }
 }
 
-// The joint belongs to its skinned mesh (CSkinnedMesh deletes its joints); the binding never makes
-// one of its own, and its owning SJoint wrappers (ISkinnedMesh.addJoint2) hold the mesh's joint, so
-// releasing a wrapper leaves the joint to the mesh.
+// The binding's owning SJoint wrappers (ISkinnedMesh.addJoint2) hold a copy of the mesh's joint.
 SWIGEXPORT void CSharp_delete_SJoint(void* jarg1) {
   delete (ISkinnedMesh::SJoint*)jarg1;
 }
