@@ -97,6 +97,18 @@ def call_args(text, start):
     return text[start:i - 1], i
 
 
+def enclosing_new(text, start, end):
+    # The wrapper built around the call within its statement, as in
+    # new X(cond ? IrrlichtNetPINVOKE.a(..) : IrrlichtNetPINVOKE.b(..), false): (X, owned) or None.
+    first = max(text.rfind(c, 0, start) for c in ';{}') + 1
+    for m in re.finditer(r'new (\w+)\(', text[first:start]):
+        args, close = call_args(text, first + m.end())
+        last = split_args(args)[-1]
+        if close >= end and last in ('true', 'false'):
+            return m.group(1), last == 'true'
+    return None
+
+
 def read_declarations():
     text = open(os.path.join(SRC, 'IrrlichtNetPINVOKE.cs')).read()
     decls = {}
@@ -124,9 +136,10 @@ def read_calls():
                 continue
             args, end = call_args(text, m.end())
             owner = [c for pos, c in classes if pos < m.start()]
-            before = text[max(0, m.start() - 80):m.start()]
+            before = text[max(text.rfind(c, 0, m.start()) for c in ';{}') + 1:m.start()]
             after = text[end:end + 400]
-            calls[name] = (owner[-1] if owner else None, split_args(args), before, after)
+            calls[name] = (owner[-1] if owner else None, split_args(args), before, after,
+                           enclosing_new(text, m.start(), end))
     return calls, bases
 
 
@@ -164,7 +177,7 @@ def class_of(name, classes):
 
 def entry(name, decl, call, classes, bases):
     entry_point, ret, params = decl
-    owner, args, before, after = call
+    owner, args, before, after, around = call
     base = re.sub(r'__SWIG_\d+$', '', name)
     cparams = []
     for i, t in enumerate(params, 1):
@@ -213,14 +226,12 @@ def entry(name, decl, call, classes, bases):
     else:
         expr = '%s::%s(%s)' % (ct, member, ', '.join(rest))
     # What the wrapper does with the result.
-    m = re.match(r'\s*,\s*(true|false)\)', after) or None
     wrapper = re.search(r'new (\w+)\(\s*(?:cPtr|ret)?\s*,\s*(true|false)\)', after)
-    direct = re.search(r'new (\w+)\($', before.rstrip())
     if ret == 'IntPtr':
         if 'PtrToStringUni(' in before:
             return wrap(entry_point, cret, cparams, 'toUtf16(%s)' % expr, ret)
-        if direct and m:
-            cls2, owned = direct.group(1), m.group(1) == 'true'
+        if around:
+            cls2, owned = around
         elif wrapper:
             cls2, owned = wrapper.group(1), wrapper.group(2) == 'true'
         else:
@@ -245,9 +256,8 @@ def main():
     decls = read_declarations()
     calls, bases = read_calls()
     classes = set(re.sub(r'\.cs$', '', os.path.basename(p)) for p in glob.glob(os.path.join(SRC, '*.cs')))
-    classes |= set(bases) | set(c for c, _, _, _ in calls.values() if c)
+    classes |= set(bases) | set(c[0] for c in calls.values() if c[0])
     done = hand_written()
-    skip = set(sys.argv[1:])
     files = {}
     missing = []
     for name in sorted(decls):
@@ -256,8 +266,6 @@ def main():
             continue
         base = re.sub(r'__SWIG_\d+$', '', name)
         cls = base[:-6] if base.endswith('Upcast') else class_of(re.sub(r'^(new|delete)_', '', base) + '_', classes) or base
-        if cls in skip:
-            continue
         code = entry(name, decl, calls[name], classes, bases)
         if code is None:
             missing.append(name)
