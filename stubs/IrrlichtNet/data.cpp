@@ -154,10 +154,6 @@ SWIGEXPORT void* CSharp_SSkinMeshBuffer_cast(void* jarg1) {
   return (void*)dynamic_cast<SSkinMeshBuffer*>((IMeshBuffer*)jarg1);
 }
 
-SWIGEXPORT void* CSharp_IMeshBufferUpcast(void* jarg1) {
-  return (void*)static_cast<IReferenceCounted*>((IMeshBuffer*)jarg1);
-}
-
 // ---- Vertices and indices of mesh buffers, as new arrays the wrapper owns ----------------------
 SWIGEXPORT void* CSharp_IMeshBuffer__getIndices(void* jarg1) {
   return indicesOf((IMeshBuffer*)jarg1);
@@ -567,10 +563,6 @@ SWIGEXPORT void CSharp_SPositionKey_setPosition(void* jarg1, void* jarg2) {
   try { ((ISkinnedMesh::SPositionKey*)jarg1)->position = Ref<vector3df>(jarg2, "val"); } catch (NullArgument &e) { pendNull(e); }
 }
 
-SWIGEXPORT void CSharp_delete_SPositionKey(void* jarg1) {
-  delete (ISkinnedMesh::SPositionKey*)jarg1;
-}
-
 SWIGEXPORT float CSharp_SScaleKey_getFrame(void* jarg1) {
   return ((ISkinnedMesh::SScaleKey*)jarg1)->frame;
 }
@@ -587,10 +579,6 @@ SWIGEXPORT void CSharp_SScaleKey_setScale(void* jarg1, void* jarg2) {
   try { ((ISkinnedMesh::SScaleKey*)jarg1)->scale = Ref<vector3df>(jarg2, "val"); } catch (NullArgument &e) { pendNull(e); }
 }
 
-SWIGEXPORT void CSharp_delete_SScaleKey(void* jarg1) {
-  delete (ISkinnedMesh::SScaleKey*)jarg1;
-}
-
 SWIGEXPORT float CSharp_SRotationKey_getFrame(void* jarg1) {
   return ((ISkinnedMesh::SRotationKey*)jarg1)->frame;
 }
@@ -605,10 +593,6 @@ SWIGEXPORT void* CSharp_SRotationKey_getRotation(void* jarg1) {
 
 SWIGEXPORT void CSharp_SRotationKey_setRotation(void* jarg1, void* jarg2) {
   try { ((ISkinnedMesh::SRotationKey*)jarg1)->rotation = Ref<quaternion>(jarg2, "val"); } catch (NullArgument &e) { pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_delete_SRotationKey(void* jarg1) {
-  delete (ISkinnedMesh::SRotationKey*)jarg1;
 }
 
 SWIGEXPORT unsigned short CSharp_SWeight_getBuffer_id(void* jarg1) {
@@ -633,10 +617,6 @@ SWIGEXPORT float CSharp_SWeight_getStrength(void* jarg1) {
 
 SWIGEXPORT void CSharp_SWeight_setStrength(void* jarg1, float jarg2) {
   ((ISkinnedMesh::SWeight*)jarg1)->strength = jarg2;
-}
-
-SWIGEXPORT void CSharp_delete_SWeight(void* jarg1) {
-  delete (ISkinnedMesh::SWeight*)jarg1;
 }
 
 // SKeyInput: the binding's MyKeyInput under the engine's name.
@@ -969,7 +949,3 @@ SWIGEXPORT void CSharp_SJoint_setName(void* jarg1, const char* jarg2) {
   try { MyJoint((ISkinnedMesh::SJoint*)jarg1).setName(Str(jarg2)); } catch (NullArgument &e) { pendNull(e); }
 }
 
-// The binding's owning SJoint wrappers (ISkinnedMesh.addJoint2) hold a copy of the mesh's joint.
-SWIGEXPORT void CSharp_delete_SJoint(void* jarg1) {
-  delete (ISkinnedMesh::SJoint*)jarg1;
-}
