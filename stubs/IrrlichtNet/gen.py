@@ -127,7 +127,7 @@ def read_calls():
         if path.endswith('IrrlichtNetPINVOKE.cs'):
             continue
         text = open(path, encoding='utf-8-sig').read()
-        classes = [(m.start(), m.group(1)) for m in re.finditer(r'\bclass (\w+)(?:\s*:\s*([\w\.]+))?', text)]
+        classes = [(m.start(), m.group(1)) for m in re.finditer(r'\bclass (\w+)', text)]
         for m in re.finditer(r'\bclass (\w+)\s*:\s*([\w\.]+)', text):
             bases[m.group(1)] = m.group(2).split('.')[-1]
         for m in re.finditer(r'IrrlichtNetPINVOKE\.(\w+)\(', text):
