@@ -10,12 +10,5 @@ typedef irr::io::IIrrXMLReader<irr::io::char32, irr::io::IXMLBase> IIrrXMLReader
 typedef irr::io::IXMLReaderUTF8 IIrrXMLReaderCReferenceCounted;
 typedef irr::io::IXMLReader IIrrXMLReaderReferenceCounted;
 
-// What a create... member returns (the engine's new object, whose reference the caller holds):
-// the object itself goes to the wrapper, which owns that reference, as the type it wraps.
-template <class T, class R> void *created(R *object) {
-  static_assert(std::is_base_of<T, R>::value, "the wrapper's class is the object's or a base of it");
-  return (void *)static_cast<T *>(object);
-}
-
 // The binding's X.cast(original): the object as class T when that is its dynamic type, else null.
 template <class T, class B> void *downcast(B *original) { return (void *)dynamic_cast<T *>(original); }

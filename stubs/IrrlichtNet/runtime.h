@@ -103,8 +103,14 @@ template <class T, class R> void *addr(R &&r) {
     return (void *)const_cast<T *>(static_cast<const T *>(&r));
 }
 
-// A value returned as a new copy that the wrapper owns.
-template <class T, class R> void *own(R &&r) { return new T(r); }
+// What the wrapper owns: a new object the engine returns (a create... member's, whose reference
+// the caller holds) goes to it as it is; a value is handed over as a new copy.
+template <class T, class R> void *own(R &&r) {
+  if constexpr (std::is_convertible<typename std::decay<R>::type, T *>::value)
+    return (void *)static_cast<T *>(r);
+  else
+    return new T(r);
+}
 
 // A string handed back to .NET through the registered string callback.
 inline char *toManaged(const c8 *s) { return SWIG_csharp_string_callback(s ? s : ""); }
