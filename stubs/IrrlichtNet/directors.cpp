@@ -949,8 +949,8 @@ SWIGEXPORT int CSharp_IFileReadCallBack_ForInheritance_read(void *jarg1, void *j
   }
 }
 
-// ---- IFileSystem and IFileSystem_ForInheritance: create... returns a new reference that the
-// C# wrapper owns (new X(cPtr, true)), i.e. the engine's pointer itself ----
+// ---- IFileSystem and IFileSystem_ForInheritance: the 1.8.5 signatures of addFileArchive,
+// flattenFilename and getWorkingDirectory, and the memory files ----
 
 SWIGEXPORT unsigned int CSharp_IFileSystem_addFileArchive__SWIG_0(void *jarg1, void *jarg2,
                                                                   unsigned int jarg3, unsigned int jarg4,
@@ -972,84 +972,6 @@ SWIGEXPORT unsigned int CSharp_IFileSystem_addFileArchive__SWIG_1(void *jarg1, v
   } catch (NullArgument &e) {
     return pendNull(e);
   }
-}
-SWIGEXPORT void *CSharp_IFileSystem_createAndOpenFile(void *jarg1, void *jarg2) {
-  try {
-    return (void *)((IFileSystem *)jarg1)->createAndOpenFile(Ref<stringw>(jarg2, "filename"));
-  } catch (NullArgument &e) {
-    return pendNull(e);
-  }
-}
-SWIGEXPORT void *CSharp_IFileSystem_createAndWriteFile__SWIG_0(void *jarg1, void *jarg2, unsigned int jarg3) {
-  try {
-    return (void *)((IFileSystem *)jarg1)->createAndWriteFile(Ref<stringw>(jarg2, "filename"), jarg3 != 0);
-  } catch (NullArgument &e) {
-    return pendNull(e);
-  }
-}
-SWIGEXPORT void *CSharp_IFileSystem_createAndWriteFile__SWIG_1(void *jarg1, void *jarg2) {
-  try {
-    return (void *)((IFileSystem *)jarg1)->createAndWriteFile(Ref<stringw>(jarg2, "filename"));
-  } catch (NullArgument &e) {
-    return pendNull(e);
-  }
-}
-SWIGEXPORT void *CSharp_IFileSystem_createEmptyAttributes__SWIG_0(void *jarg1, void *jarg2) {
-  return (void *)((IFileSystem *)jarg1)->createEmptyAttributes((IVideoDriver *)jarg2);
-}
-SWIGEXPORT void *CSharp_IFileSystem_createEmptyAttributes__SWIG_1(void *jarg1) {
-  return (void *)((IFileSystem *)jarg1)->createEmptyAttributes();
-}
-SWIGEXPORT void *CSharp_IFileSystem_createEmptyFileList(void *jarg1, void *jarg2, unsigned int jarg3,
-                                                        unsigned int jarg4) {
-  try {
-    return (void *)((IFileSystem *)jarg1)
-        ->createEmptyFileList(Ref<stringw>(jarg2, "path"), jarg3 != 0, jarg4 != 0);
-  } catch (NullArgument &e) {
-    return pendNull(e);
-  }
-}
-SWIGEXPORT void *CSharp_IFileSystem_createFileList(void *jarg1) {
-  return (void *)((IFileSystem *)jarg1)->createFileList();
-}
-SWIGEXPORT void *CSharp_IFileSystem_createLimitReadFile(void *jarg1, void *jarg2, void *jarg3, int jarg4,
-                                                        int jarg5) {
-  try {
-    return (void *)((IFileSystem *)jarg1)
-        ->createLimitReadFile(Ref<stringw>(jarg2, "fileName"), (IReadFile *)jarg3, jarg4, jarg5);
-  } catch (NullArgument &e) {
-    return pendNull(e);
-  }
-}
-SWIGEXPORT void *CSharp_IFileSystem_createXMLReaderUTF8__SWIG_0(void *jarg1, void *jarg2) {
-  try {
-    return (void *)((IFileSystem *)jarg1)->createXMLReaderUTF8(Ref<stringw>(jarg2, "filename"));
-  } catch (NullArgument &e) {
-    return pendNull(e);
-  }
-}
-SWIGEXPORT void *CSharp_IFileSystem_createXMLReaderUTF8__SWIG_1(void *jarg1, void *jarg2) {
-  return (void *)((IFileSystem *)jarg1)->createXMLReaderUTF8((IReadFile *)jarg2);
-}
-SWIGEXPORT void *CSharp_IFileSystem_createXMLReader__SWIG_0(void *jarg1, void *jarg2) {
-  try {
-    return (void *)((IFileSystem *)jarg1)->createXMLReader(Ref<stringw>(jarg2, "filename"));
-  } catch (NullArgument &e) {
-    return pendNull(e);
-  }
-}
-SWIGEXPORT void *CSharp_IFileSystem_createXMLReader__SWIG_1(void *jarg1, void *jarg2) {
-  return (void *)((IFileSystem *)jarg1)->createXMLReader((IReadFile *)jarg2);
-}
-SWIGEXPORT void *CSharp_IFileSystem_createXMLWriter__SWIG_0(void *jarg1, void *jarg2) {
-  try {
-    return (void *)((IFileSystem *)jarg1)->createXMLWriter(Ref<stringw>(jarg2, "filename"));
-  } catch (NullArgument &e) {
-    return pendNull(e);
-  }
-}
-SWIGEXPORT void *CSharp_IFileSystem_createXMLWriter__SWIG_1(void *jarg1, void *jarg2) {
-  return (void *)((IFileSystem *)jarg1)->createXMLWriter((IWriteFile *)jarg2);
 }
 SWIGEXPORT void *CSharp_IFileSystem_flattenFilename__SWIG_0(void *jarg1, void *jarg2, void *jarg3) {
   try {
@@ -1100,96 +1022,6 @@ SWIGEXPORT unsigned int CSharp_IFileSystem_ForInheritance_addFileArchive__SWIG_1
   } catch (NullArgument &e) {
     return pendNull(e);
   }
-}
-SWIGEXPORT void *CSharp_IFileSystem_ForInheritance_createAndOpenFile(void *jarg1, void *jarg2) {
-  try {
-    return (void *)static_cast<IFileSystem *>((IFileSystem_ForInheritance *)jarg1)
-        ->createAndOpenFile(Ref<stringw>(jarg2, "filename"));
-  } catch (NullArgument &e) {
-    return pendNull(e);
-  }
-}
-SWIGEXPORT void *CSharp_IFileSystem_ForInheritance_createAndWriteFile__SWIG_0(void *jarg1, void *jarg2,
-                                                                              unsigned int jarg3) {
-  try {
-    return (void *)static_cast<IFileSystem *>((IFileSystem_ForInheritance *)jarg1)
-        ->createAndWriteFile(Ref<stringw>(jarg2, "filename"), jarg3 != 0);
-  } catch (NullArgument &e) {
-    return pendNull(e);
-  }
-}
-SWIGEXPORT void *CSharp_IFileSystem_ForInheritance_createAndWriteFile__SWIG_1(void *jarg1, void *jarg2) {
-  try {
-    return (void *)static_cast<IFileSystem *>((IFileSystem_ForInheritance *)jarg1)
-        ->createAndWriteFile(Ref<stringw>(jarg2, "filename"));
-  } catch (NullArgument &e) {
-    return pendNull(e);
-  }
-}
-SWIGEXPORT void *CSharp_IFileSystem_ForInheritance_createEmptyAttributes__SWIG_0(void *jarg1, void *jarg2) {
-  return (void *)static_cast<IFileSystem *>((IFileSystem_ForInheritance *)jarg1)
-      ->createEmptyAttributes((IVideoDriver *)jarg2);
-}
-SWIGEXPORT void *CSharp_IFileSystem_ForInheritance_createEmptyAttributes__SWIG_1(void *jarg1) {
-  return (void *)static_cast<IFileSystem *>((IFileSystem_ForInheritance *)jarg1)->createEmptyAttributes();
-}
-SWIGEXPORT void *CSharp_IFileSystem_ForInheritance_createEmptyFileList(void *jarg1, void *jarg2,
-                                                                       unsigned int jarg3,
-                                                                       unsigned int jarg4) {
-  try {
-    return (void *)static_cast<IFileSystem *>((IFileSystem_ForInheritance *)jarg1)
-        ->createEmptyFileList(Ref<stringw>(jarg2, "path"), jarg3 != 0, jarg4 != 0);
-  } catch (NullArgument &e) {
-    return pendNull(e);
-  }
-}
-SWIGEXPORT void *CSharp_IFileSystem_ForInheritance_createFileList(void *jarg1) {
-  return (void *)static_cast<IFileSystem *>((IFileSystem_ForInheritance *)jarg1)->createFileList();
-}
-SWIGEXPORT void *CSharp_IFileSystem_ForInheritance_createLimitReadFile(void *jarg1, void *jarg2, void *jarg3,
-                                                                       int jarg4, int jarg5) {
-  try {
-    return (void *)static_cast<IFileSystem *>((IFileSystem_ForInheritance *)jarg1)
-        ->createLimitReadFile(Ref<stringw>(jarg2, "fileName"), (IReadFile *)jarg3, jarg4, jarg5);
-  } catch (NullArgument &e) {
-    return pendNull(e);
-  }
-}
-SWIGEXPORT void *CSharp_IFileSystem_ForInheritance_createXMLReaderUTF8__SWIG_0(void *jarg1, void *jarg2) {
-  try {
-    return (void *)static_cast<IFileSystem *>((IFileSystem_ForInheritance *)jarg1)
-        ->createXMLReaderUTF8(Ref<stringw>(jarg2, "filename"));
-  } catch (NullArgument &e) {
-    return pendNull(e);
-  }
-}
-SWIGEXPORT void *CSharp_IFileSystem_ForInheritance_createXMLReaderUTF8__SWIG_1(void *jarg1, void *jarg2) {
-  return (void *)static_cast<IFileSystem *>((IFileSystem_ForInheritance *)jarg1)
-      ->createXMLReaderUTF8((IReadFile *)jarg2);
-}
-SWIGEXPORT void *CSharp_IFileSystem_ForInheritance_createXMLReader__SWIG_0(void *jarg1, void *jarg2) {
-  try {
-    return (void *)static_cast<IFileSystem *>((IFileSystem_ForInheritance *)jarg1)
-        ->createXMLReader(Ref<stringw>(jarg2, "filename"));
-  } catch (NullArgument &e) {
-    return pendNull(e);
-  }
-}
-SWIGEXPORT void *CSharp_IFileSystem_ForInheritance_createXMLReader__SWIG_1(void *jarg1, void *jarg2) {
-  return (void *)static_cast<IFileSystem *>((IFileSystem_ForInheritance *)jarg1)
-      ->createXMLReader((IReadFile *)jarg2);
-}
-SWIGEXPORT void *CSharp_IFileSystem_ForInheritance_createXMLWriter__SWIG_0(void *jarg1, void *jarg2) {
-  try {
-    return (void *)static_cast<IFileSystem *>((IFileSystem_ForInheritance *)jarg1)
-        ->createXMLWriter(Ref<stringw>(jarg2, "filename"));
-  } catch (NullArgument &e) {
-    return pendNull(e);
-  }
-}
-SWIGEXPORT void *CSharp_IFileSystem_ForInheritance_createXMLWriter__SWIG_1(void *jarg1, void *jarg2) {
-  return (void *)static_cast<IFileSystem *>((IFileSystem_ForInheritance *)jarg1)
-      ->createXMLWriter((IWriteFile *)jarg2);
 }
 SWIGEXPORT void *CSharp_IFileSystem_ForInheritance_flattenFilename__SWIG_0(void *jarg1, void *jarg2,
                                                                            void *jarg3) {
