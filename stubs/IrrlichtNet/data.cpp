@@ -103,57 +103,6 @@ std::unordered_map<const void *, int> buttonHandles;
 
 } // namespace
 
-// ---- Pointer casts ----------------------------------------------------------------------------
-// The binding's static cast() helpers: the same object seen as the derived type, or null when it
-// is not one.
-SWIGEXPORT void* CSharp_IAnimatedMesh_cast(void* jarg1) {
-  return (void*)dynamic_cast<IAnimatedMesh*>((IMesh*)jarg1);
-}
-
-SWIGEXPORT void* CSharp_SAnimatedMesh_cast__SWIG_0(void* jarg1) {
-  return (void*)dynamic_cast<SAnimatedMesh*>((IMesh*)jarg1);
-}
-
-SWIGEXPORT void* CSharp_SAnimatedMesh_cast__SWIG_1(void* jarg1) {
-  return (void*)dynamic_cast<SAnimatedMesh*>((IAnimatedMesh*)jarg1);
-}
-
-SWIGEXPORT void* CSharp_SMesh_cast(void* jarg1) {
-  return (void*)dynamic_cast<SMesh*>((IMesh*)jarg1);
-}
-
-SWIGEXPORT void* CSharp_IDynamicMeshBuffer_cast(void* jarg1) {
-  return (void*)dynamic_cast<IDynamicMeshBuffer*>((IMeshBuffer*)jarg1);
-}
-
-SWIGEXPORT void* CSharp_CDynamicMeshBuffer_cast__SWIG_0(void* jarg1) {
-  return (void*)dynamic_cast<CDynamicMeshBuffer*>((IMeshBuffer*)jarg1);
-}
-
-SWIGEXPORT void* CSharp_CDynamicMeshBuffer_cast__SWIG_1(void* jarg1) {
-  return (void*)dynamic_cast<CDynamicMeshBuffer*>((IDynamicMeshBuffer*)jarg1);
-}
-
-SWIGEXPORT void* CSharp_SMeshBuffer_cast(void* jarg1) {
-  return (void*)dynamic_cast<SMeshBuffer*>((IMeshBuffer*)jarg1);
-}
-
-SWIGEXPORT void* CSharp_SMeshBufferLightMap_cast(void* jarg1) {
-  return (void*)dynamic_cast<SMeshBufferLightMap*>((IMeshBuffer*)jarg1);
-}
-
-SWIGEXPORT void* CSharp_SMeshBufferTangents_cast(void* jarg1) {
-  return (void*)dynamic_cast<SMeshBufferTangents*>((IMeshBuffer*)jarg1);
-}
-
-SWIGEXPORT void* CSharp_SSharedMeshBuffer_cast(void* jarg1) {
-  return (void*)dynamic_cast<SSharedMeshBuffer*>((IMeshBuffer*)jarg1);
-}
-
-SWIGEXPORT void* CSharp_SSkinMeshBuffer_cast(void* jarg1) {
-  return (void*)dynamic_cast<SSkinMeshBuffer*>((IMeshBuffer*)jarg1);
-}
-
 // ---- Vertices and indices of mesh buffers, as new arrays the wrapper owns ----------------------
 SWIGEXPORT void* CSharp_IMeshBuffer__getIndices(void* jarg1) {
   return indicesOf((IMeshBuffer*)jarg1);

@@ -874,21 +874,6 @@ SWIGEXPORT void CSharp_IFileReadCallBack_ForInheritance_director_connect(void *j
   if (jarg1) ((IFileReadCallBack_ForInheritance *)jarg1)->connectAll(cb);
 }
 
-// ---- the plain wrapper of a C# subclass object (cast) ----
-
-SWIGEXPORT void *CSharp_IReadFile_cast(void *jarg1) {
-  return (void *)static_cast<IReadFile *>((IReadFile_ForInheritance *)jarg1);
-}
-SWIGEXPORT void *CSharp_IWriteFile_cast(void *jarg1) {
-  return (void *)static_cast<IWriteFile *>((IWriteFile_ForInheritance *)jarg1);
-}
-SWIGEXPORT void *CSharp_IFileReadCallBack_cast(void *jarg1) {
-  return (void *)static_cast<IFileReadCallBack *>((IFileReadCallBack_ForInheritance *)jarg1);
-}
-SWIGEXPORT void *CSharp_IFileSystem_cast(void *jarg1) {
-  return (void *)static_cast<IFileSystem *>((IFileSystem_ForInheritance *)jarg1);
-}
-
 // ---- files: the binding passes an arrayByte where the engine takes a raw buffer; 1.8.5 names
 // files with a path (stringc), the binding reads an IrrStringw ----
 

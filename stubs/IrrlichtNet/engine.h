@@ -9,6 +9,3 @@ typedef irr::io::IIrrXMLReader<irr::io::char16, irr::io::IXMLBase> IIrrXMLReader
 typedef irr::io::IIrrXMLReader<irr::io::char32, irr::io::IXMLBase> IIrrXMLReaderLXMLBase;
 typedef irr::io::IXMLReaderUTF8 IIrrXMLReaderCReferenceCounted;
 typedef irr::io::IXMLReader IIrrXMLReaderReferenceCounted;
-
-// The binding's X.cast(original): the object as class T when that is its dynamic type, else null.
-template <class T, class B> void *downcast(B *original) { return (void *)dynamic_cast<T *>(original); }

@@ -223,6 +223,9 @@ def entry(name, decl, call, classes, bases):
         expr = '-(*%s)' % self
     elif has_self:
         expr = '%s->%s(%s)' % (self, member, ', '.join(rest))
+    elif member == 'cast' and len(args) == 1 and re.match(r'^\w+\.getCPtr\(', args[0]):
+        # The binding's X.cast(original): the object as X when that is its dynamic type, else null.
+        expr = 'dynamic_cast<%s*>((%s*)jarg1)' % (ct, cpp_type(args[0].split('.')[0]))
     else:
         expr = '%s::%s(%s)' % (ct, member, ', '.join(rest))
     # What the wrapper does with the result.
