@@ -55,6 +55,8 @@ CTYPE = {'IntPtr': 'void*', 'HandleRef': 'void*', 'System.Runtime.InteropService
          'int': 'int', 'uint': 'unsigned int', 'bool': 'unsigned int', 'float': 'float',
          'double': 'double', 'string': 'char*', 'byte': 'unsigned char', 'ushort': 'unsigned short',
          'short': 'short', 'char': 'char', 'void': 'void'}
+# The binding's arrays over core::array, whose getItem/getValue/setValue are its element access.
+ARRAYS = ('array', '_array')
 BINARY = {'add': '+', 'sub': '-', 'mul': '*', 'div': '/', 'equalTo': '==', 'notEqualTo': '!=',
           'lessThan': '<', 'graterThan': '>', 'lessEqual': '<=', 'graterEqual': '>='}
 
@@ -219,6 +221,10 @@ def entry(name, decl, call, classes, bases):
         expr = '%s->%s = %s' % (self, member[:-4], rest[0])
     elif has_self and member in BINARY and len(rest) == 1:
         expr = '(*%s) %s %s' % (self, BINARY[member], rest[0])
+    elif has_self and cls.startswith(ARRAYS) and member in ('getItem', 'getValue') and len(rest) == 1:
+        expr = '(*%s)[%s]' % (self, rest[0])
+    elif has_self and cls.startswith(ARRAYS) and member == 'setValue' and len(rest) == 2:
+        expr = '(*%s)[%s] = %s' % (self, rest[0], rest[1])
     elif has_self and member == 'sub' and not rest:
         expr = '-(*%s)' % self
     elif has_self:

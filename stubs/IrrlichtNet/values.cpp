@@ -276,54 +276,8 @@ SWIGEXPORT void CSharp_arraySMaterialLayer_setItem(void* jarg1, int jarg2, void*
 }
 
 // ---- core::array classes ----
-// getItem: the element's address (for arrays of pointers: the element itself); getValue: the value,
-// or as the wrapper expects a new copy (owned) or the element's address; setValue assigns;
 // set_pointer from a .NET array or another array: see setPointerCopy/setPointerFrom/setPointerTo
 // in values.h.
-
-SWIGEXPORT void* CSharp__arrayPS3DVertex_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)(*((array<S3DVertex* >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp__arrayPS3DVertex_getValue(void* jarg1, unsigned int jarg2) {
-  try { return (void*)(*((array<S3DVertex* >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp__arrayPS3DVertex_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<S3DVertex* >*)jarg1))[jarg2] = (S3DVertex*)jarg3; } catch (NullArgument &e) { pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp__arrayPS3DVertex2TCoords__11(void* jarg1, unsigned int jarg2) {
-  try { return (void*)(*((array<S3DVertex2TCoords* >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp__arrayPS3DVertex2TCoords__34(void* jarg1, unsigned int jarg2) {
-  try { return (void*)(*((array<S3DVertex2TCoords* >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp__arrayPS3DVertex2TCoords__35(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<S3DVertex2TCoords* >*)jarg1))[jarg2] = (S3DVertex2TCoords*)jarg3; } catch (NullArgument &e) { pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp__arrayPS3DVertexTangents__11(void* jarg1, unsigned int jarg2) {
-  try { return (void*)(*((array<S3DVertexTangents* >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp__arrayPS3DVertexTangents__34(void* jarg1, unsigned int jarg2) {
-  try { return (void*)(*((array<S3DVertexTangents* >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp__arrayPS3DVertexTangents__35(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<S3DVertexTangents* >*)jarg1))[jarg2] = (S3DVertexTangents*)jarg3; } catch (NullArgument &e) { pendNull(e); }
-}
-
-SWIGEXPORT unsigned char CSharp_arrayByte_getValue(void* jarg1, unsigned int jarg2) {
-  try { return (unsigned char)(*((array<u8 >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arrayByte_setValue(void* jarg1, unsigned int jarg2, unsigned char jarg3) {
-  try { (*((array<u8 >*)jarg1))[jarg2] = jarg3; } catch (NullArgument &e) { pendNull(e); }
-}
 
 SWIGEXPORT void CSharp_arrayByte_set_pointer__SWIG_0(void* jarg1, unsigned char* jarg2, unsigned int jarg3, unsigned int jarg4, unsigned int jarg5) {
   setPointerCopy(*((array<u8 >*)jarg1), (const u8*)jarg2, jarg3, (jarg4 != 0));
@@ -335,26 +289,6 @@ SWIGEXPORT void CSharp_arrayByte_set_pointer__SWIG_1(void* jarg1, unsigned char*
 
 SWIGEXPORT void CSharp_arrayByte_set_pointer__SWIG_2(void* jarg1, unsigned char* jarg2, unsigned int jarg3) {
   setPointerCopy(*((array<u8 >*)jarg1), (const u8*)jarg2, jarg3, false);
-}
-
-SWIGEXPORT void* CSharp_arrayFloat_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)&(*((array<f32 >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT float CSharp_arrayFloat_getValue(void* jarg1, unsigned int jarg2) {
-  try { return (float)(*((array<f32 >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arrayFloat_setValue(void* jarg1, unsigned int jarg2, float jarg3) {
-  try { (*((array<f32 >*)jarg1))[jarg2] = jarg3; } catch (NullArgument &e) { pendNull(e); }
-}
-
-SWIGEXPORT int CSharp_arrayInt_getValue(void* jarg1, unsigned int jarg2) {
-  try { return (int)(*((array<s32 >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arrayInt_setValue(void* jarg1, unsigned int jarg2, int jarg3) {
-  try { (*((array<s32 >*)jarg1))[jarg2] = jarg3; } catch (NullArgument &e) { pendNull(e); }
 }
 
 SWIGEXPORT void CSharp_arrayInt_set_pointer__SWIG_0(void* jarg1, int* jarg2, unsigned int jarg3, unsigned int jarg4, unsigned int jarg5) {
@@ -369,18 +303,6 @@ SWIGEXPORT void CSharp_arrayInt_set_pointer__SWIG_2(void* jarg1, int* jarg2, uns
   setPointerCopy(*((array<s32 >*)jarg1), (const s32*)jarg2, jarg3, false);
 }
 
-SWIGEXPORT void* CSharp_arrayLightSceneNode_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)(*((array<ILightSceneNode* >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arrayLightSceneNode_getValue(void* jarg1, unsigned int jarg2) {
-  try { return (void*)(*((array<ILightSceneNode* >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arrayLightSceneNode_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<ILightSceneNode* >*)jarg1))[jarg2] = (ILightSceneNode*)jarg3; } catch (NullArgument &e) { pendNull(e); }
-}
-
 SWIGEXPORT void CSharp_arrayLightSceneNode_set_pointer__SWIG_0(void* jarg1, void* jarg2, unsigned int jarg3, unsigned int jarg4, unsigned int jarg5) {
   if (jarg2) setPointerFrom(*((array<ILightSceneNode* >*)jarg1), *(array<ILightSceneNode* >*)jarg2, jarg3, (jarg4 != 0), (jarg5 != 0));
 }
@@ -393,18 +315,6 @@ SWIGEXPORT void CSharp_arrayLightSceneNode_set_pointer__SWIG_2(void* jarg1, void
   if (jarg2) setPointerFrom(*((array<ILightSceneNode* >*)jarg1), *(array<ILightSceneNode* >*)jarg2, jarg3, false, true);
 }
 
-SWIGEXPORT void* CSharp_arrayMesh_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)(*((array<IMesh* >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arrayMesh_getValue(void* jarg1, unsigned int jarg2) {
-  try { return (void*)(*((array<IMesh* >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arrayMesh_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<IMesh* >*)jarg1))[jarg2] = (IMesh*)jarg3; } catch (NullArgument &e) { pendNull(e); }
-}
-
 SWIGEXPORT void CSharp_arrayMesh_set_pointer__SWIG_0(void* jarg1, void* jarg2, unsigned int jarg3, unsigned int jarg4, unsigned int jarg5) {
   if (jarg2) setPointerFrom(*((array<IMesh* >*)jarg1), *(array<IMesh* >*)jarg2, jarg3, (jarg4 != 0), (jarg5 != 0));
 }
@@ -415,18 +325,6 @@ SWIGEXPORT void CSharp_arrayMesh_set_pointer__SWIG_1(void* jarg1, void* jarg2, u
 
 SWIGEXPORT void CSharp_arrayMesh_set_pointer__SWIG_2(void* jarg1, void* jarg2, unsigned int jarg3) {
   if (jarg2) setPointerFrom(*((array<IMesh* >*)jarg1), *(array<IMesh* >*)jarg2, jarg3, false, true);
-}
-
-SWIGEXPORT void* CSharp_arrayMeshBuffer_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)(*((array<IMeshBuffer* >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arrayMeshBuffer_getValue(void* jarg1, unsigned int jarg2) {
-  try { return (void*)(*((array<IMeshBuffer* >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arrayMeshBuffer_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<IMeshBuffer* >*)jarg1))[jarg2] = (IMeshBuffer*)jarg3; } catch (NullArgument &e) { pendNull(e); }
 }
 
 SWIGEXPORT void CSharp_arrayMeshBuffer_set_pointer__SWIG_0(void* jarg1, void* jarg2, unsigned int jarg3, unsigned int jarg4, unsigned int jarg5) {
@@ -445,18 +343,6 @@ SWIGEXPORT void* CSharp_new_arrayMeshBuffer__SWIG_2(void* jarg1) {
   try { return (void*)new array<IMeshBuffer* >(Ref<array<IMeshBuffer* > >(jarg1, "other").get()); } catch (NullArgument &e) { return pendNull(e); }
 }
 
-SWIGEXPORT void* CSharp_arrayPosition2di_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)&(*((array<position2di >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arrayPosition2di_getValue(void* jarg1, unsigned int jarg2) {
-  try { return addr<position2di >((*((array<position2di >*)jarg1))[jarg2]); } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arrayPosition2di_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<position2di >*)jarg1))[jarg2] = Ref<position2di >(jarg3, "val").get(); } catch (NullArgument &e) { pendNull(e); }
-}
-
 SWIGEXPORT void* CSharp_new_arrayPosition2di__SWIG_2(void* jarg1) {
   try { return (void*)new array<position2di >(Ref<array<position2di > >(jarg1, "other").get()); } catch (NullArgument &e) { return pendNull(e); }
 }
@@ -465,140 +351,8 @@ SWIGEXPORT int CSharp_arrayQuake3SShader_binary_search_const(void* jarg1, void* 
   try { return (int)((array<quake3::IShader >*)jarg1)->binary_search(Ref<quake3::IShader >(jarg2, "element").get()); } catch (NullArgument &e) { return pendNull(e); }
 }
 
-SWIGEXPORT void* CSharp_arrayQuake3SShader_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)&(*((array<quake3::IShader >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arrayQuake3SShader_getValue(void* jarg1, unsigned int jarg2) {
-  try { return own<quake3::IShader >((*((array<quake3::IShader >*)jarg1))[jarg2]); } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arrayQuake3SShader_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<quake3::IShader >*)jarg1))[jarg2] = Ref<quake3::IShader >(jarg3, "val").get(); } catch (NullArgument &e) { pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arrayQuake3SVarGroup_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)&(*((array<quake3::SVarGroup >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arrayQuake3SVarGroup_getValue(void* jarg1, unsigned int jarg2) {
-  try { return addr<quake3::SVarGroup >((*((array<quake3::SVarGroup >*)jarg1))[jarg2]); } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arrayQuake3SVarGroup_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<quake3::SVarGroup >*)jarg1))[jarg2] = Ref<quake3::SVarGroup >(jarg3, "val").get(); } catch (NullArgument &e) { pendNull(e); }
-}
-
 SWIGEXPORT void* CSharp_new_arrayQuake3SVarGroup__SWIG_2(void* jarg1) {
   try { return (void*)new array<quake3::SVarGroup >(Ref<array<quake3::SVarGroup > >(jarg1, "other").get()); } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arrayQuake3SVariable_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)&(*((array<quake3::SVariable >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arrayQuake3SVariable_getValue(void* jarg1, unsigned int jarg2) {
-  try { return addr<quake3::SVariable >((*((array<quake3::SVariable >*)jarg1))[jarg2]); } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arrayQuake3SVariable_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<quake3::SVariable >*)jarg1))[jarg2] = Ref<quake3::SVariable >(jarg3, "val").get(); } catch (NullArgument &e) { pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arrayRectInt_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)&(*((array<recti >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arrayRectInt_getValue(void* jarg1, unsigned int jarg2) {
-  try { return addr<recti >((*((array<recti >*)jarg1))[jarg2]); } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arrayRectInt_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<recti >*)jarg1))[jarg2] = Ref<recti >(jarg3, "val").get(); } catch (NullArgument &e) { pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arrayRenderTarget_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)&(*((array<IRenderTarget >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arrayRenderTarget_getValue(void* jarg1, unsigned int jarg2) {
-  try { return addr<IRenderTarget >((*((array<IRenderTarget >*)jarg1))[jarg2]); } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arrayRenderTarget_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<IRenderTarget >*)jarg1))[jarg2] = Ref<IRenderTarget >(jarg3, "val").get(); } catch (NullArgument &e) { pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arrayS3DVertex_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)&(*((array<S3DVertex >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arrayS3DVertex_getValue(void* jarg1, unsigned int jarg2) {
-  try { return addr<S3DVertex >((*((array<S3DVertex >*)jarg1))[jarg2]); } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arrayS3DVertex_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<S3DVertex >*)jarg1))[jarg2] = Ref<S3DVertex >(jarg3, "val").get(); } catch (NullArgument &e) { pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arrayS3DVertex2TCoords_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)&(*((array<S3DVertex2TCoords >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arrayS3DVertex2TCoords_getValue(void* jarg1, unsigned int jarg2) {
-  try { return addr<S3DVertex2TCoords >((*((array<S3DVertex2TCoords >*)jarg1))[jarg2]); } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arrayS3DVertex2TCoords_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<S3DVertex2TCoords >*)jarg1))[jarg2] = Ref<S3DVertex2TCoords >(jarg3, "val").get(); } catch (NullArgument &e) { pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arrayS3DVertexTangents_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)&(*((array<S3DVertexTangents >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arrayS3DVertexTangents_getValue(void* jarg1, unsigned int jarg2) {
-  try { return addr<S3DVertexTangents >((*((array<S3DVertexTangents >*)jarg1))[jarg2]); } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arrayS3DVertexTangents_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<S3DVertexTangents >*)jarg1))[jarg2] = Ref<S3DVertexTangents >(jarg3, "val").get(); } catch (NullArgument &e) { pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arraySGUISprite_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)&(*((array<SGUISprite >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arraySGUISprite_getValue(void* jarg1, unsigned int jarg2) {
-  try { return addr<SGUISprite >((*((array<SGUISprite >*)jarg1))[jarg2]); } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arraySGUISprite_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<SGUISprite >*)jarg1))[jarg2] = Ref<SGUISprite >(jarg3, "val").get(); } catch (NullArgument &e) { pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arraySGUISpriteFrame_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)&(*((array<SGUISpriteFrame >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arraySGUISpriteFrame_getValue(void* jarg1, unsigned int jarg2) {
-  try { return addr<SGUISpriteFrame >((*((array<SGUISpriteFrame >*)jarg1))[jarg2]); } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arraySGUISpriteFrame_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<SGUISpriteFrame >*)jarg1))[jarg2] = Ref<SGUISpriteFrame >(jarg3, "val").get(); } catch (NullArgument &e) { pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arraySJoint_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)(*((array<ISkinnedMesh::SJoint* >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arraySJoint_getValue(void* jarg1, unsigned int jarg2) {
-  try { return (void*)(*((array<ISkinnedMesh::SJoint* >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arraySJoint_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<ISkinnedMesh::SJoint* >*)jarg1))[jarg2] = (ISkinnedMesh::SJoint*)jarg3; } catch (NullArgument &e) { pendNull(e); }
 }
 
 SWIGEXPORT void CSharp_arraySJoint_set_pointer__SWIG_0(void* jarg1, void* jarg2, unsigned int jarg3, unsigned int jarg4, unsigned int jarg5) {
@@ -613,30 +367,6 @@ SWIGEXPORT void CSharp_arraySJoint_set_pointer__SWIG_2(void* jarg1, void* jarg2,
   setPointerTo(*((array<ISkinnedMesh::SJoint* >*)jarg1), (ISkinnedMesh::SJoint*)jarg2, jarg3, false);
 }
 
-SWIGEXPORT void* CSharp_arraySJoystickInfo_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)&(*((array<SJoystickInfo >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arraySJoystickInfo_getValue(void* jarg1, unsigned int jarg2) {
-  try { return addr<SJoystickInfo >((*((array<SJoystickInfo >*)jarg1))[jarg2]); } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arraySJoystickInfo_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<SJoystickInfo >*)jarg1))[jarg2] = Ref<SJoystickInfo >(jarg3, "val").get(); } catch (NullArgument &e) { pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arraySMD3MeshBuffer_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)(*((array<SMD3MeshBuffer* >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arraySMD3MeshBuffer_getValue(void* jarg1, unsigned int jarg2) {
-  try { return (void*)(*((array<SMD3MeshBuffer* >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arraySMD3MeshBuffer_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<SMD3MeshBuffer* >*)jarg1))[jarg2] = (SMD3MeshBuffer*)jarg3; } catch (NullArgument &e) { pendNull(e); }
-}
-
 SWIGEXPORT void CSharp_arraySMD3MeshBuffer_set_pointer__SWIG_0(void* jarg1, void* jarg2, unsigned int jarg3, unsigned int jarg4, unsigned int jarg5) {
   if (jarg2) setPointerFrom(*((array<SMD3MeshBuffer* >*)jarg1), *(array<SMD3MeshBuffer* >*)jarg2, jarg3, (jarg4 != 0), (jarg5 != 0));
 }
@@ -647,78 +377,6 @@ SWIGEXPORT void CSharp_arraySMD3MeshBuffer_set_pointer__SWIG_1(void* jarg1, void
 
 SWIGEXPORT void CSharp_arraySMD3MeshBuffer_set_pointer__SWIG_2(void* jarg1, void* jarg2, unsigned int jarg3) {
   if (jarg2) setPointerFrom(*((array<SMD3MeshBuffer* >*)jarg1), *(array<SMD3MeshBuffer* >*)jarg2, jarg3, false, true);
-}
-
-SWIGEXPORT void* CSharp_arraySMD3QuaterionTag_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)&(*((array<SMD3QuaternionTag >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arraySMD3QuaterionTag_getValue(void* jarg1, unsigned int jarg2) {
-  try { return own<SMD3QuaternionTag >((*((array<SMD3QuaternionTag >*)jarg1))[jarg2]); } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arraySMD3QuaterionTag_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<SMD3QuaternionTag >*)jarg1))[jarg2] = Ref<SMD3QuaternionTag >(jarg3, "val").get(); } catch (NullArgument &e) { pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arraySMD3TexCoord_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)&(*((array<SMD3TexCoord >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arraySMD3TexCoord_getValue(void* jarg1, unsigned int jarg2) {
-  try { return addr<SMD3TexCoord >((*((array<SMD3TexCoord >*)jarg1))[jarg2]); } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arraySMD3TexCoord_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<SMD3TexCoord >*)jarg1))[jarg2] = Ref<SMD3TexCoord >(jarg3, "val").get(); } catch (NullArgument &e) { pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arraySMD3Vertex_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)&(*((array<SMD3Vertex >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arraySMD3Vertex_getValue(void* jarg1, unsigned int jarg2) {
-  try { return addr<SMD3Vertex >((*((array<SMD3Vertex >*)jarg1))[jarg2]); } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arraySMD3Vertex_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<SMD3Vertex >*)jarg1))[jarg2] = Ref<SMD3Vertex >(jarg3, "val").get(); } catch (NullArgument &e) { pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arraySRotationKey_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)&(*((array<ISkinnedMesh::SRotationKey >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arraySRotationKey_getValue(void* jarg1, unsigned int jarg2) {
-  try { return addr<ISkinnedMesh::SRotationKey >((*((array<ISkinnedMesh::SRotationKey >*)jarg1))[jarg2]); } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arraySRotationKey_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<ISkinnedMesh::SRotationKey >*)jarg1))[jarg2] = Ref<ISkinnedMesh::SRotationKey >(jarg3, "val").get(); } catch (NullArgument &e) { pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arraySScaleKey_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)&(*((array<ISkinnedMesh::SScaleKey >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arraySScaleKey_getValue(void* jarg1, unsigned int jarg2) {
-  try { return addr<ISkinnedMesh::SScaleKey >((*((array<ISkinnedMesh::SScaleKey >*)jarg1))[jarg2]); } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arraySScaleKey_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<ISkinnedMesh::SScaleKey >*)jarg1))[jarg2] = Ref<ISkinnedMesh::SScaleKey >(jarg3, "val").get(); } catch (NullArgument &e) { pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arraySSkinMeshBuffer_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)(*((array<SSkinMeshBuffer* >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arraySSkinMeshBuffer_getValue(void* jarg1, unsigned int jarg2) {
-  try { return (void*)(*((array<SSkinMeshBuffer* >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arraySSkinMeshBuffer_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<SSkinMeshBuffer* >*)jarg1))[jarg2] = (SSkinMeshBuffer*)jarg3; } catch (NullArgument &e) { pendNull(e); }
 }
 
 SWIGEXPORT void CSharp_arraySSkinMeshBuffer_set_pointer__SWIG_0(void* jarg1, void* jarg2, unsigned int jarg3, unsigned int jarg4, unsigned int jarg5) {
@@ -733,30 +391,6 @@ SWIGEXPORT void CSharp_arraySSkinMeshBuffer_set_pointer__SWIG_2(void* jarg1, voi
   if (jarg2) setPointerFrom(*((array<SSkinMeshBuffer* >*)jarg1), *(array<SSkinMeshBuffer* >*)jarg2, jarg3, false, true);
 }
 
-SWIGEXPORT void* CSharp_arraySWeight_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)&(*((array<ISkinnedMesh::SWeight >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arraySWeight_getValue(void* jarg1, unsigned int jarg2) {
-  try { return addr<ISkinnedMesh::SWeight >((*((array<ISkinnedMesh::SWeight >*)jarg1))[jarg2]); } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arraySWeight_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<ISkinnedMesh::SWeight >*)jarg1))[jarg2] = Ref<ISkinnedMesh::SWeight >(jarg3, "val").get(); } catch (NullArgument &e) { pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arraySceneNode_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)(*((array<ISceneNode* >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arraySceneNode_getValue(void* jarg1, unsigned int jarg2) {
-  try { return (void*)(*((array<ISceneNode* >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arraySceneNode_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<ISceneNode* >*)jarg1))[jarg2] = (ISceneNode*)jarg3; } catch (NullArgument &e) { pendNull(e); }
-}
-
 SWIGEXPORT void CSharp_arraySceneNode_set_pointer__SWIG_0(void* jarg1, void* jarg2, unsigned int jarg3, unsigned int jarg4, unsigned int jarg5) {
   if (jarg2) setPointerFrom(*((array<ISceneNode* >*)jarg1), *(array<ISceneNode* >*)jarg2, jarg3, (jarg4 != 0), (jarg5 != 0));
 }
@@ -767,42 +401,6 @@ SWIGEXPORT void CSharp_arraySceneNode_set_pointer__SWIG_1(void* jarg1, void* jar
 
 SWIGEXPORT void CSharp_arraySceneNode_set_pointer__SWIG_2(void* jarg1, void* jarg2, unsigned int jarg3) {
   if (jarg2) setPointerFrom(*((array<ISceneNode* >*)jarg1), *(array<ISceneNode* >*)jarg2, jarg3, false, true);
-}
-
-SWIGEXPORT void* CSharp_arrayStringc_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)&(*((array<stringc >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arrayStringc_getValue(void* jarg1, unsigned int jarg2) {
-  try { return own<stringc >((*((array<stringc >*)jarg1))[jarg2]); } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arrayStringc_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<stringc >*)jarg1))[jarg2] = Ref<stringc >(jarg3, "val").get(); } catch (NullArgument &e) { pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arrayStringw_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)&(*((array<stringw >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arrayStringw_getValue(void* jarg1, unsigned int jarg2) {
-  try { return own<stringw >((*((array<stringw >*)jarg1))[jarg2]); } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arrayStringw_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<stringw >*)jarg1))[jarg2] = Ref<stringw >(jarg3, "val").get(); } catch (NullArgument &e) { pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arrayTexture_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)(*((array<ITexture* >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arrayTexture_getValue(void* jarg1, unsigned int jarg2) {
-  try { return (void*)(*((array<ITexture* >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arrayTexture_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<ITexture* >*)jarg1))[jarg2] = (ITexture*)jarg3; } catch (NullArgument &e) { pendNull(e); }
 }
 
 SWIGEXPORT void CSharp_arrayTexture_set_pointer__SWIG_0(void* jarg1, void* jarg2, unsigned int jarg3, unsigned int jarg4, unsigned int jarg5) {
@@ -817,14 +415,6 @@ SWIGEXPORT void CSharp_arrayTexture_set_pointer__SWIG_2(void* jarg1, void* jarg2
   if (jarg2) setPointerFrom(*((array<ITexture* >*)jarg1), *(array<ITexture* >*)jarg2, jarg3, false, true);
 }
 
-SWIGEXPORT unsigned int CSharp_arrayUInt_getValue(void* jarg1, unsigned int jarg2) {
-  try { return (unsigned int)(*((array<u32 >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arrayUInt_setValue(void* jarg1, unsigned int jarg2, unsigned int jarg3) {
-  try { (*((array<u32 >*)jarg1))[jarg2] = jarg3; } catch (NullArgument &e) { pendNull(e); }
-}
-
 SWIGEXPORT void CSharp_arrayUInt_set_pointer__SWIG_0(void* jarg1, unsigned int* jarg2, unsigned int jarg3, unsigned int jarg4, unsigned int jarg5) {
   setPointerCopy(*((array<u32 >*)jarg1), (const u32*)jarg2, jarg3, (jarg4 != 0));
 }
@@ -837,14 +427,6 @@ SWIGEXPORT void CSharp_arrayUInt_set_pointer__SWIG_2(void* jarg1, unsigned int* 
   setPointerCopy(*((array<u32 >*)jarg1), (const u32*)jarg2, jarg3, false);
 }
 
-SWIGEXPORT unsigned short CSharp_arrayUShort_getValue(void* jarg1, unsigned int jarg2) {
-  try { return (unsigned short)(*((array<u16 >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arrayUShort_setValue(void* jarg1, unsigned int jarg2, unsigned short jarg3) {
-  try { (*((array<u16 >*)jarg1))[jarg2] = jarg3; } catch (NullArgument &e) { pendNull(e); }
-}
-
 SWIGEXPORT void CSharp_arrayUShort_set_pointer__SWIG_0(void* jarg1, unsigned short* jarg2, unsigned int jarg3, unsigned int jarg4, unsigned int jarg5) {
   setPointerCopy(*((array<u16 >*)jarg1), (const u16*)jarg2, jarg3, (jarg4 != 0));
 }
@@ -855,41 +437,5 @@ SWIGEXPORT void CSharp_arrayUShort_set_pointer__SWIG_1(void* jarg1, unsigned sho
 
 SWIGEXPORT void CSharp_arrayUShort_set_pointer__SWIG_2(void* jarg1, unsigned short* jarg2, unsigned int jarg3) {
   setPointerCopy(*((array<u16 >*)jarg1), (const u16*)jarg2, jarg3, false);
-}
-
-SWIGEXPORT void* CSharp_arrayVector3df_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)&(*((array<vector3df >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arrayVector3df_getValue(void* jarg1, unsigned int jarg2) {
-  try { return addr<vector3df >((*((array<vector3df >*)jarg1))[jarg2]); } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arrayVector3df_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<vector3df >*)jarg1))[jarg2] = Ref<vector3df >(jarg3, "val").get(); } catch (NullArgument &e) { pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arraySPositionKey_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)&(*((array<ISkinnedMesh::SPositionKey >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arraySPositionKey_getValue(void* jarg1, unsigned int jarg2) {
-  try { return addr<ISkinnedMesh::SPositionKey >((*((array<ISkinnedMesh::SPositionKey >*)jarg1))[jarg2]); } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arraySPositionKey_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<ISkinnedMesh::SPositionKey >*)jarg1))[jarg2] = Ref<ISkinnedMesh::SPositionKey >(jarg3, "val").get(); } catch (NullArgument &e) { pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arrayMyWeight_getItem__SWIG_0(void* jarg1, unsigned int jarg2) {
-  try { return (void*)&(*((array<MyWeight >*)jarg1))[jarg2]; } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void* CSharp_arrayMyWeight_getValue(void* jarg1, unsigned int jarg2) {
-  try { return own<MyWeight >((*((array<MyWeight >*)jarg1))[jarg2]); } catch (NullArgument &e) { return pendNull(e); }
-}
-
-SWIGEXPORT void CSharp_arrayMyWeight_setValue(void* jarg1, unsigned int jarg2, void* jarg3) {
-  try { (*((array<MyWeight >*)jarg1))[jarg2] = Ref<MyWeight >(jarg3, "val").get(); } catch (NullArgument &e) { pendNull(e); }
 }
 
