@@ -61,14 +61,14 @@ public class arraySJoint : IDisposable
   {
       set 
       {
-           // Indices greater than size() throw before any native call is made.
-           if (index < 0 || this.size() < index) { throw new IndexOutOfRangeException(); }
+           // Indices not below size() throw before any native call is made.
+           if (index < 0 || this.size() <= index) { throw new IndexOutOfRangeException(); }
           this.setValue(index, value);
       }
 
       get 
       {
-          if (index < 0 || this.size() < index) { throw new IndexOutOfRangeException(); }
+          if (index < 0 || this.size() <= index) { throw new IndexOutOfRangeException(); }
          return this.getValue(index);
       }
   }
