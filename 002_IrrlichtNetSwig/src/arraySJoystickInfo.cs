@@ -60,15 +60,15 @@ public class arraySJoystickInfo : IDisposable
   {
       set 
       {
-           // Rejects indices greater than size() with IndexOutOfRangeException before touching
+           // Rejects indices not less than size() with IndexOutOfRangeException before touching
            // native memory.
-           if (index < 0 || this.size() < index) { throw new IndexOutOfRangeException(); }
+           if (index < 0 || this.size() <= index) { throw new IndexOutOfRangeException(); }
           this.setValue(index, value);
       }
 
       get 
       {
-          if (index < 0 || this.size() < index) { throw new IndexOutOfRangeException(); }
+          if (index < 0 || this.size() <= index) { throw new IndexOutOfRangeException(); }
          return this.getValue(index);
       }
   }

@@ -97,6 +97,9 @@ public class ValuesTests
         Assert.Equal(4f, a[2]);
         Assert.Throws<IndexOutOfRangeException>(() => a[3]);
         Assert.Throws<IndexOutOfRangeException>(() => a[3] = 0f);
+        var joysticks = new arraySJoystickInfo();
+        joysticks.push_back(new SJoystickInfo());
+        Assert.Throws<IndexOutOfRangeException>(() => joysticks[1]);
     }
 
     [Fact]
