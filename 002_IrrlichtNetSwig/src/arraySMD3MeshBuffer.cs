@@ -53,14 +53,14 @@ public class arraySMD3MeshBuffer : IDisposable
   {
       set 
       {
-           // Indices greater than size() throw before the native call.
-           if (index < 0 || this.size() < index) { throw new IndexOutOfRangeException(); }
+           // Indices not below size() throw before the native call.
+           if (index < 0 || this.size() <= index) { throw new IndexOutOfRangeException(); }
           this.setValue(index, value);
       }
 
       get 
       {
-          if (index < 0 || this.size() < index) { throw new IndexOutOfRangeException(); }
+          if (index < 0 || this.size() <= index) { throw new IndexOutOfRangeException(); }
          return this.getValue(index);
       }
   }
