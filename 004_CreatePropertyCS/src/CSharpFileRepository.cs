@@ -11,9 +11,11 @@ namespace CreatePropertyCS
     /// </summary>
     class CSharpFileRepository
     {
+        private readonly string templateFileName;
         internal CSharpFileRepository(string templateFileName)
         {
             //初期化
+            this.templateFileName = templateFileName;
             string basePath =
                 Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
             Commons.Collections.ExtendedProperties p = new Commons.Collections.ExtendedProperties();
@@ -33,7 +35,7 @@ namespace CreatePropertyCS
             context.Put("cls", clsInfo);
             // "UTF-8" is the template's encoding. The output file is overwritten and uses
             // StreamWriter's default encoding.
-            Velocity.MergeTemplate("clsfiletemplate.vm", "UTF-8", context, sw);
+            Velocity.MergeTemplate(templateFileName, "UTF-8", context, sw);
             sw.Close();
         }
     }
