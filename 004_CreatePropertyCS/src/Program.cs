@@ -96,6 +96,8 @@ namespace CreatePropertyCS
 				// into matching subfolders under outdir.
 				string path1 = Path.Combine(outdir, info.Path+ "_prop.cs");
 				Console.WriteLine(path1);
+				string dir1 = Path.GetDirectoryName(path1);
+				if (!string.IsNullOrEmpty(dir1)) Directory.CreateDirectory(dir1);
 
 				repository.Save(path1, info);
 			}

@@ -48,6 +48,13 @@ public class CreatePropertyCSTests
     }
 
     [Fact]
+    public void PathWithAFolderWritesIntoThatSubfolder()
+    {
+        string o, outdir = Run("scene/A\tpublic int getX() {\n", out o);
+        Assert.Equal("  public int X { get { return getX(); } }\n", File.ReadAllText(Path.Combine(outdir, "scene", "A_prop.cs")));
+    }
+
+    [Fact]
     public void NameWithTwoTypesKeepsTheHigherRank()
     {
         string o, outdir = Run("A\tpublic int getSize() {\nA\tpublic long getSize() {\nA\tpublic void setSize(long v) {\n", out o);
