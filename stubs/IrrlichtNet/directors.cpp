@@ -1,6 +1,7 @@
 // Stand-in for IrrlichtNet: the director classes (C++ classes derived from the engine's interfaces
 // whose virtual methods call back into C# overrides), their director_connect entries, and the
-// entries of group 3 that the generated code cannot express against the 1.8.5 API.
+// other entries of those classes, their bases and lists that the generated code cannot express
+// against the 1.8.5 API.
 #include "runtime.h"
 
 #include <cstdlib>
