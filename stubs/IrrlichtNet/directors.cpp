@@ -986,56 +986,31 @@ SWIGEXPORT void *CSharp_IFileSystem_getWorkingDirectory(void *jarg1) {
   return (void *)&wideSlot(fs, 1, fs->getWorkingDirectory());
 }
 
+// The same work as IFileSystem's entries above, on the director's IFileSystem base.
+static IFileSystem *fileSystemOf(void *director) {
+  return static_cast<IFileSystem *>((IFileSystem_ForInheritance *)director);
+}
 SWIGEXPORT unsigned int CSharp_IFileSystem_ForInheritance_addFileArchive__SWIG_0(void *jarg1, void *jarg2,
                                                                                  unsigned int jarg3,
                                                                                  unsigned int jarg4,
                                                                                  int jarg5, void *jarg6) {
-  try {
-    return static_cast<IFileSystem *>((IFileSystem_ForInheritance *)jarg1)
-        ->addFileArchive(Ref<stringw>(jarg2, "filename"), jarg3 != 0, jarg4 != 0, (E_FILE_ARCHIVE_TYPE)jarg5,
-                         Ref<stringc>(jarg6, "password"));
-  } catch (NullArgument &e) {
-    return pendNull(e);
-  }
+  return CSharp_IFileSystem_addFileArchive__SWIG_0(fileSystemOf(jarg1), jarg2, jarg3, jarg4, jarg5, jarg6);
 }
 SWIGEXPORT unsigned int CSharp_IFileSystem_ForInheritance_addFileArchive__SWIG_1(void *jarg1, void *jarg2,
                                                                                  unsigned int jarg3,
                                                                                  unsigned int jarg4,
                                                                                  int jarg5) {
-  try {
-    return static_cast<IFileSystem *>((IFileSystem_ForInheritance *)jarg1)
-        ->addFileArchive(Ref<stringw>(jarg2, "filename"), jarg3 != 0, jarg4 != 0, (E_FILE_ARCHIVE_TYPE)jarg5);
-  } catch (NullArgument &e) {
-    return pendNull(e);
-  }
+  return CSharp_IFileSystem_addFileArchive__SWIG_1(fileSystemOf(jarg1), jarg2, jarg3, jarg4, jarg5);
 }
 SWIGEXPORT void *CSharp_IFileSystem_ForInheritance_flattenFilename__SWIG_0(void *jarg1, void *jarg2,
                                                                            void *jarg3) {
-  try {
-    stringw &dir = Ref<stringw>(jarg2, "directory");
-    io::path d(dir);
-    static_cast<IFileSystem *>((IFileSystem_ForInheritance *)jarg1)
-        ->flattenFilename(d, io::path(Ref<stringw>(jarg3, "root").get()));
-    dir = stringw(d);
-    return (void *)&dir;
-  } catch (NullArgument &e) {
-    return pendNull(e);
-  }
+  return CSharp_IFileSystem_flattenFilename__SWIG_0(fileSystemOf(jarg1), jarg2, jarg3);
 }
 SWIGEXPORT void *CSharp_IFileSystem_ForInheritance_flattenFilename__SWIG_1(void *jarg1, void *jarg2) {
-  try {
-    stringw &dir = Ref<stringw>(jarg2, "directory");
-    io::path d(dir);
-    static_cast<IFileSystem *>((IFileSystem_ForInheritance *)jarg1)->flattenFilename(d);
-    dir = stringw(d);
-    return (void *)&dir;
-  } catch (NullArgument &e) {
-    return pendNull(e);
-  }
+  return CSharp_IFileSystem_flattenFilename__SWIG_1(fileSystemOf(jarg1), jarg2);
 }
 SWIGEXPORT void *CSharp_IFileSystem_ForInheritance_getWorkingDirectory(void *jarg1) {
-  IFileSystem *fs = static_cast<IFileSystem *>((IFileSystem_ForInheritance *)jarg1);
-  return (void *)&wideSlot(fs, 1, fs->getWorkingDirectory());
+  return CSharp_IFileSystem_getWorkingDirectory(fileSystemOf(jarg1));
 }
 
 // createMemory...File: the engine takes the raw bytes. With deleteMemoryWhenDropped the file gets
