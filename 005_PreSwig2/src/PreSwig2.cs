@@ -53,6 +53,11 @@ namespace PreSwig2 {
                 return;
             }
 
+            // Set before its includes are walked, so a later request for the same header returns at
+            // once, each header is printed only once, and a header reached again through an include
+            // cycle ends the walk there.
+            headerInfo.IsOutput = true;
+
             // Dependencies are printed first, so each header appears after everything it includes
             // from the set.
             string[] depends = SearchDependHeader(headerInfo.Path);
@@ -62,11 +67,6 @@ namespace PreSwig2 {
                     PrintHeader(depInfo);
                 }
             }
-
-            // Set before printing, so a later request for the same header returns at once and each
-            // header is printed only once; a header reached again while its own includes are still
-            // being walked is not yet marked, so an include cycle recurses without end.
-            headerInfo.IsOutput = true;
 
             Console.WriteLine("%include \"{0}.h\"", headerInfo.Name);
         }

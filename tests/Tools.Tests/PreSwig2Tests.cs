@@ -15,6 +15,15 @@ public class PreSwig2Tests
         string output = ToolRunner.Run("PreSwig2.exe", dir, "*.h");
 
         Assert.Equal("%include \"c.h\"\n%include \"b.h\"\n%include \"a.h\"\n", output.Replace("\r\n", "\n"));
+
+        // Two headers that include each other are each printed once.
+        string cycle = ToolRunner.NewDir();
+        File.WriteAllText(Path.Combine(cycle, "x.h"), "#include \"y.h\"\n");
+        File.WriteAllText(Path.Combine(cycle, "y.h"), "#include \"x.h\"\n");
+
+        output = ToolRunner.Run("PreSwig2.exe", cycle, "x.h", "y.h");
+
+        Assert.Equal("%include \"y.h\"\n%include \"x.h\"\n", output.Replace("\r\n", "\n"));
     }
 
     [Fact]
