@@ -59,7 +59,7 @@ namespace PreSwig2 {
             headerInfo.IsOutput = true;
 
             // Dependencies are printed first, so each header appears after everything it includes
-            // from the set.
+            // from the set, but for the include that closes a cycle.
             string[] depends = SearchDependHeader(headerInfo.Path);
             foreach (string depend in depends) {
                 HeaderInfo depInfo = GetHeaderInfo(depend);
